@@ -1,0 +1,4 @@
+public enum AztecEan128Emulation
+{
+    Off, InclEan128, AsAlwaysActive, AsActiveOnAimId
+}

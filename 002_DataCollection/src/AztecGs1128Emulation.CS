@@ -1,0 +1,4 @@
+public enum AztecGs1128Emulation
+{
+    Off, InclGs1128, AsAlwaysActive, AsActiveOnAimId
+}

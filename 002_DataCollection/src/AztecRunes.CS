@@ -1,0 +1,4 @@
+public enum AztecRunes
+{
+    Off, RunesNotSupported, RunesTreatedAsBinary
+}

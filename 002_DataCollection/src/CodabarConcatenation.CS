@@ -1,0 +1,4 @@
+public enum CodabarConcatenation
+{
+    Off, SendAsA, SendAsBcAsOne
+}

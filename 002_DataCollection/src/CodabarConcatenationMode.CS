@@ -1,0 +1,4 @@
+public enum CodabarConcatenationMode
+{
+    Off, On, WithSeparator
+}

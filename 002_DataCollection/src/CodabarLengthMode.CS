@@ -1,0 +1,4 @@
+public enum CodabarLengthMode
+{
+    RequireAllLengths, RequireTwoConsecutiveLengths, OneFixedAndAnotherAny, AnyLength
+}

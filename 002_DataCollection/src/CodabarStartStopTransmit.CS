@@ -1,0 +1,4 @@
+public enum CodabarStartStopTransmit
+{
+    None, A, B, C, D
+}

@@ -1,0 +1,4 @@
+public enum CodabarSymbologyId
+{
+    Intermec, Symbol, AimXmos
+}

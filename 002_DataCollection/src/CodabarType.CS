@@ -1,0 +1,4 @@
+public enum CodabarType
+{
+    ABCDSTartStopMethod, ABCDStartStopMethod1, ABCDStartStopMethod2
+}

@@ -1,0 +1,4 @@
+public enum Code11LengthMode
+{
+    RequireAllLengths, RequireTwoConsecutiveLengths, OneFixedAndAnotherAny, AnyLength
+}

@@ -1,0 +1,4 @@
+public enum Code11SymbologyId
+{
+    Active, NotActive
+}

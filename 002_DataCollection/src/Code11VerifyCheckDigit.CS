@@ -1,0 +1,4 @@
+public enum Code11VerifyCheckDigit
+{
+    OneCheckDigit, TwoCheckDigits, NoCheckDigitVerification
+}

@@ -1,0 +1,4 @@
+public enum Code128CheckDigitVerify
+{
+    Off, OneCheckDigit, TwoCheckDigits, NoCheckDigitVerification
+}

@@ -1,0 +1,4 @@
+public enum Code128IsbtConcatTransmission
+{
+    Off, On, Autodiscriminate
+}

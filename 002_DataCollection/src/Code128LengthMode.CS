@@ -1,0 +1,4 @@
+public enum Code128LengthMode
+{
+    RequireAllLengths, RequireTwoConsecutiveLengths, OneFixedAndAnotherAny, AnyLength
+}

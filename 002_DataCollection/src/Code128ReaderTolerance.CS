@@ -1,0 +1,4 @@
+public enum Code128ReaderTolerance
+{
+    Noisy, Typical, White
+}

@@ -1,0 +1,4 @@
+public enum Code128SymbologyId
+{
+    Intermec, Symbol, AimXmos
+}

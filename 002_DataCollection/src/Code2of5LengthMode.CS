@@ -1,0 +1,4 @@
+public enum Code2of5LengthMode
+{
+    RequireAllLengths, RequireTwoConsecutiveLengths, OneFixedAndAnotherAny, LengthWithinRange, AnyLength
+}

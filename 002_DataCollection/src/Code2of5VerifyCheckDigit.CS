@@ -1,0 +1,4 @@
+public enum Code2of5VerifyCheckDigit
+{
+    OneCheckDigit, TwoCheckDigits, NoCheckDigitVerification
+}

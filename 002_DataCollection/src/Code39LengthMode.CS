@@ -1,0 +1,4 @@
+public enum Code39LengthMode
+{
+    RequireAllLengths, RequireTwoConsecutiveLengths, OneFixedAndAnotherAny, LengthWithinRange, AnyLength
+}

@@ -1,0 +1,4 @@
+public enum Code39ReadingRange
+{
+    RequireTriggerDevice, NoTriggerDeviceSyncByTime
+}

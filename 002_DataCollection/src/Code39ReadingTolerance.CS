@@ -1,0 +1,4 @@
+public enum Code39ReadingTolerance
+{
+    Noisy, Typical, White
+}

@@ -1,0 +1,4 @@
+public enum Code39SymbologyId
+{
+    Intermec, Symbol, AimXmos
+}

@@ -1,0 +1,4 @@
+public enum Code39UnconventionalMode
+{
+    ConventionalMode, UnconventionalModeConversion5209, UnconventionalModeRequire5209
+}

@@ -1,0 +1,4 @@
+public enum Code39VerifyCheckDigit
+{
+    Off, Optional, Required
+}

@@ -1,0 +1,4 @@
+public enum Code93LengthMode
+{
+    RequireAllLengths, RequireTwoConsecutiveLengths, OneFixedAndAnotherAny, AnyLength
+}

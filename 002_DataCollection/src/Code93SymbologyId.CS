@@ -1,0 +1,4 @@
+public enum Code93SymbologyId
+{
+    Intermec, Symbol, AimXmos
+}

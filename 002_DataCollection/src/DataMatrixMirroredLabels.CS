@@ -1,0 +1,4 @@
+public enum DataMatrixMirroredLabels
+{
+    NotActive, Active, Autodetect
+}

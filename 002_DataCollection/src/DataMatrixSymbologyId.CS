@@ -1,0 +1,4 @@
+public enum DataMatrixSymbologyId
+{
+    Active, NotActive
+}

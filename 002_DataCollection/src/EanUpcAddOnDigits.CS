@@ -1,0 +1,4 @@
+public enum EanUpcAddOnDigits
+{
+    AddOnOnly, AddOnIgnore, AddOnDecodeRegularFirst, AddOnRequired
+}

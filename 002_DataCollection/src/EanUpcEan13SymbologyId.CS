@@ -1,0 +1,4 @@
+public enum EanUpcEan13SymbologyId
+{
+    Active, ActiveIfOtherEan13, ActiveIfOtherUPC, NotActive
+}

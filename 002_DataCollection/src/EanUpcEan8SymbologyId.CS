@@ -1,0 +1,4 @@
+public enum EanUpcEan8SymbologyId
+{
+    Active, NotActive
+}

@@ -1,0 +1,4 @@
+public enum EanUpcUpcESymbologyId
+{
+    Active, NotActive
+}

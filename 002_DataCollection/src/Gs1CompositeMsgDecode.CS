@@ -1,0 +1,4 @@
+public enum Gs1CompositeMsgDecode
+{
+    Off, SendSeparately, Rejoin, RejoinRequireThree
+}

@@ -1,0 +1,4 @@
+public enum Gs1CompositeUnconventionalMode
+{
+    Off, On, ActiveRegardlessPrimaryInfo, ActiveOnlyForEan128, ActiveOnlyForGs1128, ActiveOnlyForDataBar
+}

@@ -1,0 +1,4 @@
+public enum Gs1DataBarLimitedSymbologyId
+{
+    Active, NotActive
+}

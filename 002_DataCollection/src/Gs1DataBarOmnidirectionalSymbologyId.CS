@@ -1,0 +1,4 @@
+public enum Gs1DataBarOmnidirectionalSymbologyId
+{
+    Active, NotActive
+}

@@ -1,0 +1,4 @@
+public enum Interleaved2of5LengthMode
+{
+    RequireAllLengths, RequireTwoConsecutiveLengths, OneFixedAndAnotherAny, AnyLength
+}

@@ -1,0 +1,4 @@
+public enum Matrix2of5StartStop
+{
+    Off, On
+}

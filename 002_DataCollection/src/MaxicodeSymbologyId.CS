@@ -1,0 +1,4 @@
+public enum MaxicodeSymbologyId
+{
+    Active, NotActive
+}

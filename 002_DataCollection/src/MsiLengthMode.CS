@@ -1,0 +1,4 @@
+public enum MsiLengthMode
+{
+    RequireAllLengths, RequireTwoConsecutiveLengths, OneFixedAndAnotherAny, AnyLength
+}

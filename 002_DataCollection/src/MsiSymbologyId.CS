@@ -1,0 +1,4 @@
+public enum MsiSymbologyId
+{
+    Intermec, Symbol, AimXmos
+}

@@ -1,0 +1,4 @@
+public enum MsiVerifyCheckDigit
+{
+    OneCheckDigit, TwoCheckDigits, NoCheckDigitVerification
+}

@@ -1,0 +1,4 @@
+public enum Pdf417DataLengthId0
+{
+    NotActive, Active
+}

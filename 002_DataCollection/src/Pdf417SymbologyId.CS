@@ -1,0 +1,4 @@
+public enum Pdf417SymbologyId
+{
+    Active, NotActive
+}

@@ -1,0 +1,4 @@
+public enum PlesseyLengthMode
+{
+    RequireAllLengths, RequireTwoConsecutiveLengths, OneFixedAndAnotherAny, AnyLength
+}

@@ -1,0 +1,4 @@
+public enum PlesseySymbologyId
+{
+    Intermec, Symbol, AimXmos
+}

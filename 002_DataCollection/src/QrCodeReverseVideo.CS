@@ -1,0 +1,4 @@
+public enum QrCodeReverseVideo
+{
+    NotActive, Active, Autodetect
+}

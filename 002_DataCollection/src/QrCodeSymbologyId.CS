@@ -1,0 +1,4 @@
+public enum QrCodeSymbologyId
+{
+    Active, NotActive
+}

@@ -1,0 +1,4 @@
+public enum QrCodeUnconventionalMode
+{
+    ConventionalMode, UnconventionalModeConversionAimIdentifier, UnconventionalModeRequireAimIdentifier
+}

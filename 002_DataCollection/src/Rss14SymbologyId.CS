@@ -1,0 +1,4 @@
+public enum Rss14SymbologyId
+{
+    Active, NotActive
+}

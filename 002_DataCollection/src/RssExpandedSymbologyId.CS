@@ -1,0 +1,4 @@
+public enum RssExpandedSymbologyId
+{
+    Active, NotActive
+}

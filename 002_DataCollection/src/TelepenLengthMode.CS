@@ -1,0 +1,4 @@
+public enum TelepenLengthMode
+{
+    RequireAllLengths, RequireTwoConsecutiveLengths, OneFixedAndAnotherAny, AnyLength
+}

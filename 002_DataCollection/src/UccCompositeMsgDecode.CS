@@ -1,0 +1,4 @@
+public enum UccCompositeMsgDecode
+{
+    Off, SendSeparately, Rejoin, RejoinRequireThree
+}

@@ -1,0 +1,4 @@
+public enum UpcEanAddOnDigits
+{
+    AddOnOnly, AddOnIgnore, AddOnDecodeRegularFirst, AddOnRequired
+}

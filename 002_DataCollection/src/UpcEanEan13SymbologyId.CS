@@ -1,0 +1,4 @@
+public enum UpcEanEan13SymbologyId
+{
+    Active, ActiveIfOtherEan13, ActiveIfOtherUPC, NotActive
+}

@@ -1,0 +1,4 @@
+public enum UpcEanEan8SymbologyId
+{
+    Active, NotActive
+}

@@ -1,0 +1,4 @@
+public enum UpcEanUpcASymbologyId
+{
+    Active, NotActive
+}

@@ -1,0 +1,7 @@
+namespace Intermec.DataCollection2
+{
+    /// <summary>
+    /// Signature for handlers notified when a read produced no barcode.
+    /// </summary>
+    public delegate void NoBarcodeReadEventHandler(object sender, NoBarcodeReadEventArgs noBre);
+}
