@@ -1388,11 +1388,12 @@ namespace Intermec.DataCollection
       hr.hResult = (int)ITCScanWrapper.ITCSCAN_CancelRead(_comHandle, FlushBufferedData, &Discarded1, &Discarded2);
 
       }
-      // BCTotalDiscardedBytes is not updated here. The event reports whatever value it had before.
       if (FlushBufferedData) {
         BCTotalDiscardedMessages = Discarded1;
+        BCTotalDiscardedBytes = Discarded2;
       } else {
         BCTotalDiscardedMessages = 0;
+        BCTotalDiscardedBytes = 0;
       }
 
       if(BarcodeReadCancelledEventHandler != null)
@@ -1778,9 +1779,8 @@ namespace Intermec.DataCollection
                   {
                       d = Devices[i];
                   }
-                  // Runs even when the handle is unknown. The array then shrinks by one with empty
-                  // entries, and DeviceCount drops without any device being removed.
-                  if (DeviceCount > 0)
+                  // Only a known handle shrinks the array and lowers DeviceCount.
+                  if (d != null)
                   {
                       tempArrayOwn = Array.CreateInstance(tp,DeviceCount-1);
                       int tp1 = 0;

@@ -642,7 +642,7 @@ namespace Intermec.DataCollection
 				{
                     CSymbology.CheckSymbologyScannerName(_scannerPort);
 					int temp = Convert.ToInt32(value);
-                    SetConfigItem("UPCEan.UPCAXmitAsEan13=", temp.ToString(), _scannerPort);
+                    SetConfigItem("UPCEAN.UPCAXmitAsEan13=", temp.ToString(), _scannerPort);
 				}
 			}
 			public bool UPCEXmitAsUPCA				//UPC-E transmit as UPC-A
@@ -961,12 +961,6 @@ namespace Intermec.DataCollection
         public partial class CEANUPC
         {
             #region Declaration
-			public enum EAddOnDigits 		//Add on digits
-			{				
-				TransmitIfFound 		= 0,
-				ControlledByAddOnDigits = 1
-			}
-
             private string _scannerPort = null;
             #endregion
 

@@ -7,6 +7,15 @@ namespace Intermec.DataCollection
 {
     public partial class CSymbology
     {
+        /// <summary>
+        /// Codes that the setters report through CheckSymbologySetOrGet, as their neighbours do.
+        /// </summary>
+        enum eSymbologyStatus
+        {
+            INVALID_LENGTH = -12,
+            INVALID_VALUE = -20
+        }
+
         #region CMATRIX2OF5
         public partial class CMATRIX2OF5
         {

@@ -16,23 +16,6 @@ namespace Intermec.DataCollection
                 UserDefined = 2
             };
             /// <summary>
-            /// No property in this file reads or writes these values.
-            /// </summary>
-            public enum EReverseVideo
-            {
-                Normal = 0,
-                Inverse = 1,
-                Automatic = 2
-            };
-            /// <summary>
-            /// No property in this file reads or writes these values.
-            /// </summary>
-            public enum EUnconventionalQRCode
-            {
-                Disable = 0,
-                Enable = 1
-            };
-            /// <summary>
             /// Reads and writes QrCode.SymbologyId through the _scannerPort set up elsewhere in
             /// this partial class.
             /// </summary>

@@ -63,19 +63,6 @@ namespace Intermec.DataCollection
                     CSymbology.SetConfigItem("UccComposite.CodeMarkC=", str, this._scannerPort);
                 }
             }
-
-            public enum EAN_UPCCompMsgDecodeType
-            {
-                Never_linked,
-                Always_linked,
-                Auto_discriminate
-            }
-
-            public enum EUnconventionalGS1Composite
-            {
-                Disable,
-                Enable
-            }
         }
 
         public class CPOSTNET

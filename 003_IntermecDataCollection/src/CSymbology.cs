@@ -886,8 +886,8 @@ namespace Intermec.DataCollection
                     // An out-of-range enum value (one made by a cast) is never sent to the driver.
                     // It is reported as code -20, which throws only when exceptions are enabled;
                     // otherwise the setter just returns.
-                    if (value > EFullAsciiConversion.FULL_ASCII_CONVERSION ||
-                        value < EFullAsciiConversion.STANDARD)
+                    if (value > EFullAsciiConversion.Enable ||
+                        value < EFullAsciiConversion.Disable)
                     {
                         CheckSymbologySetOrGet(-20);
                         return;
@@ -935,10 +935,10 @@ namespace Intermec.DataCollection
                 set
                 {
                     CheckSymbologyScannerName(_scannerPort);
-                    // Only values from START_CHAR to STOP_CHAR are accepted; anything else is
+                    // Only values from DollarOnly to DollarAndAsterick are accepted; anything else is
                     // treated like the -20 case.
-                    if (value > EStartCharacter.STOP_CHAR ||
-                        value < EStartCharacter.START_CHAR)
+                    if (value > EStartCharacter.DollarAndAsterick ||
+                        value < EStartCharacter.DollarOnly)
                     {
                         CheckSymbologySetOrGet(-20);
                         return;
@@ -964,10 +964,10 @@ namespace Intermec.DataCollection
                 set
                 {
                     CheckSymbologyScannerName(_scannerPort);
-                    // Only values from NO_VERIFY to USS are accepted. Any value in that range is
+                    // Only values from Disable to ItalianCpi are accepted. Any value in that range is
                     // forwarded as its numeric value.
-                    if (value > EVerifyCheckDigit.USS ||
-                        value < EVerifyCheckDigit.NO_VERIFY)
+                    if (value > EVerifyCheckDigit.ItalianCpi ||
+                        value < EVerifyCheckDigit.Disable)
                     {
                         CheckSymbologySetOrGet(-20);
                         return;
@@ -1015,8 +1015,8 @@ namespace Intermec.DataCollection
                 set
                 {
                     CheckSymbologyScannerName(_scannerPort);
-                    if (value > EReadingRange.YES ||
-                        value < EReadingRange.NO)
+                    if (value > EReadingRange.Extended ||
+                        value < EReadingRange.Normal)
                     {
                         CheckSymbologySetOrGet(-20);
                         return;
@@ -1042,9 +1042,9 @@ namespace Intermec.DataCollection
                 set
                 {
                     CheckSymbologyScannerName(_scannerPort);
-                    // Only values from NO to APPEND_STOP_TO_START are accepted.
-                    if (value > EUnconventional.APPEND_STOP_TO_START ||
-                        value < EUnconventional.NO)
+                    // Only values from Disable to Enable are accepted.
+                    if (value > EUnconventional.Enable ||
+                        value < EUnconventional.Disable)
                     {
                         CheckSymbologySetOrGet(-20);
                         return;

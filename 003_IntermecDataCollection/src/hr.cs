@@ -71,7 +71,7 @@ namespace Intermec.DataCollection
                             message = "Invalid FilterGrid string";
                             break;
                         case -6:
-                            message = "Invalid butter size. Buffer size must >= 130.";
+                            message = "Invalid buffer size. Buffer size must >= 130.";
                             break;
                         default:
                             // The code is formatted as hex, for example -2 becomes "FFFFFFFE".

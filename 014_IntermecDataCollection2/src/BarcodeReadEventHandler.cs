@@ -1,3 +1,5 @@
+using Intermec.DataCollection;
+
 namespace Intermec.DataCollection2
 {
     /// <summary>  

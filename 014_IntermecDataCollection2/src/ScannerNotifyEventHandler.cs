@@ -1,4 +1,5 @@
 using System;
+using Intermec.DataCollection;
 
 namespace Intermec.DataCollection2
 {
