@@ -14,13 +14,13 @@ namespace Intermec.DataCollection
             /// Assigning any member of the enum, even one outside its defined range, has no effect
             /// here and raises no exception.
             /// </summary>
-            public Code39FullAscii fullAsciiConversion { set { } }
+            public Code39FullAsciiConversion fullAsciiConversion { set { } }
             public bool StartStopTransmission { set { } }
             public Code39StartCharacter startCharacter { set { } }
-            public Code39CheckDigit verifyCheckDigit { set { } }
+            public Code39VerifyCheckDigit verifyCheckDigit { set { } }
             public bool TransmitCheckDigit { set { } }
             public Code39ReadingRange readingRange { set { } }
-            public Code39Unconventional UnconventionalCode39 { set { } }
+            public Code39UnconventionalMode UnconventionalCode39 { set { } }
             public Code39ReadingTolerance readingTolerance { set { } }
             /// <summary>
             /// The length mode is set on its own and never checked against length1, length2 or
@@ -95,13 +95,13 @@ namespace Intermec.DataCollection
             public bool IsmnConversionForEan13 { set { } }
             public bool IssnConversionForEan13 { set { } }
             public bool GtinCompliant { set { } }
-            public UpcASymbologyId uPCASymbologyId { set { } }
+            public UpcEanUpcASymbologyId uPCASymbologyId { set { } }
             public string UPCAUserDefinedSymId { set { } }
-            public UpcESymbologyId uPCESymbologyId { set { } }
+            public UpcEanUpcESymbologyId uPCESymbologyId { set { } }
             public string UPCEUserDefinedSymId { set { } }
-            public Ean8SymbologyId ean8SymbologyId { set { } }
+            public UpcEanEan8SymbologyId ean8SymbologyId { set { } }
             public string Ean8UserDefinedSymId { set { } }
-            public Ean13SymbologyId ean13SymbologyId { set { } }
+            public UpcEanEan13SymbologyId ean13SymbologyId { set { } }
             public string Ean13UserDefinedSymId { set { } }
             /// <summary>
             /// The port string is ignored, so calling this before or after setting other options
@@ -179,7 +179,7 @@ namespace Intermec.DataCollection
             /// isbtConcatTrans and ConcatenateISBTCodes are separate setters; neither one depends
             /// on ISBT128 being set first.
             /// </summary>
-            public Isbt128ConcatTransmission isbtConcatTrans { set { } }
+            public Code128IsbtConcatTransmission isbtConcatTrans { set { } }
             public bool ConcatenateISBTCodes { set { } }
             public bool GTINcompliant { set { } }
             public Code128CheckDigitVerify checkDigitVerify { set { } }
@@ -219,7 +219,7 @@ namespace Intermec.DataCollection
         {
             public bool Enable { set { } }
             public Interleaved2of5CaseCode caseCode { set { } }
-            public Interleaved2of5CheckDigit verifyCheckDigit { set { } }
+            public Interleaved2of5VerifyCheckDigit verifyCheckDigit { set { } }
             public bool TransmitCheckDigit { set { } }
             public Interleaved2of5ReadingTolerance readingTolerance { set { } }
             public Interleaved2of5LengthMode lengthMode { set { } }
@@ -274,8 +274,8 @@ namespace Intermec.DataCollection
             /// </summary>
             public bool VerifyCheckDigit { set { } }
             public bool TransmitCheckDigit { set { } }
-            public CodabarAbcStartStop transmitAbcStartStop { set { } }
-            public CodabarConcatStartStop transmitConcatStartStop { set { } }
+            public CodabarTransmitAbcStartStop transmitAbcStartStop { set { } }
+            public CodabarTransmitConcatStartStop transmitConcatStartStop { set { } }
             public CodabarConcatenation concatenation { set { } }
             public CodabarConcatenationMode concatenationMode { set { } }
             public CodabarLengthMode lengthMode { set { } }
@@ -301,7 +301,7 @@ namespace Intermec.DataCollection
             /// The format enum value is not checked against its defined members.
             /// </summary>
             public Code2of5Format format { set { } }
-            public Code2of5CheckDigit verifyCheckDigit { set { } }
+            public Code2of5VerifyCheckDigit verifyCheckDigit { set { } }
             public bool TransmitCheckDigit { set { } }
             public Code2of5LengthMode lengthMode { set { } }
             public int length1 { set { } }
@@ -322,7 +322,7 @@ namespace Intermec.DataCollection
         public class CMSI
         {
             public bool Enable { set { } }
-            public MsiCheckDigit verifyCheckDigit { set { } }
+            public MsiVerifyCheckDigit verifyCheckDigit { set { } }
             public bool TransmitCheckDigit { set { } }
             public MsiLengthMode lengthMode { set { } }
             public int length1 { set { } }
@@ -362,7 +362,7 @@ namespace Intermec.DataCollection
         public class CCODE11
         {
             public bool Enable { set { } }
-            public Code11CheckDigit verifyCheckDigit { set { } }
+            public Code11VerifyCheckDigit verifyCheckDigit { set { } }
             public bool TransmitCheckDigit { set { } }
             public Code11LengthMode lengthMode { set { } }
             public int length1 { set { } }
@@ -490,7 +490,7 @@ namespace Intermec.DataCollection
         {
             public bool Enable { set { } }
             public QrCodeReverseVideo ReverseVideo { set { } }
-            public QrCodeUnconventional UnconventionalQRCode { set { } }
+            public QrCodeUnconventionalMode UnconventionalQRCode { set { } }
             public QrCodeSymbologyId symbologyId { set { } }
             public string UserDefinedSymbologyId { set { } }
             public string CodeMark { set { } }
@@ -521,7 +521,7 @@ namespace Intermec.DataCollection
         public class CGS1DATABAROMNIDIRECTIONAL
         {
             public bool Enable { set { } }
-            public GS1DatabarOmnidirectionalSymbologyId symbologyId { set { } }
+            public Gs1DataBarOmnidirectionalSymbologyId symbologyId { set { } }
             public string UserDefinedSymbologyId { set { } }
             public string CodeMark { set { } }
 
@@ -544,7 +544,7 @@ namespace Intermec.DataCollection
         public class CGS1DATABARLIMITED
         {
             public bool Enable { set { } }
-            public GS1DatabarLimitedSymbologyId symbologyId { set { } }
+            public Gs1DataBarLimitedSymbologyId symbologyId { set { } }
             public string UserDefinedSymbologyId { set { } }
             public string CodeMark { set { } }
 
@@ -567,7 +567,7 @@ namespace Intermec.DataCollection
         public class CGS1DATABAREXPANDED
         {
             public bool Enable { set { } }
-            public GS1DatabarExpandedSymbologyId symbologyId { set { } }
+            public Gs1DataBarExpandedSymbologyId symbologyId { set { } }
             public string UserDefinedSymbologyId { set { } }
             public string CodeMark { set { } }
 
@@ -606,7 +606,7 @@ namespace Intermec.DataCollection
             public bool Enable { set { } }
             public bool EnableCompositeC { set { } }
             public bool LinearOnlyXmitMode { set { } }
-            public UccCompositeUpcEanDecode UPC_EANCompMsgDecode { set { } }
+            public UccCompositeMsgDecode UPC_EANCompMsgDecode { set { } }
             public string UserDefinedSymbologyId { set { } }
             /// <summary>
             /// A second identifier is kept for the C variant, apart from the A/B identifier.
@@ -626,8 +626,8 @@ namespace Intermec.DataCollection
             public bool Enable { set { } }
             public bool EnableGS1CompositeC { set { } }
             public bool LinearOnlyXmitMode { set { } }
-            public GS1CompositeEanUpcDecode EAN_UPCCompMsgDecode { set { } }
-            public GS1CompositeUnconventional UnconventionalGS1Composite { set { } }
+            public Gs1CompositeMsgDecode EAN_UPCCompMsgDecode { set { } }
+            public Gs1CompositeUnconventionalMode UnconventionalGS1Composite { set { } }
             public string A_B_UserDefinedSymbologyId { set { } }
             public string A_B_CodeMark { set { } }
             public string C_UserDefinedSymbologyId { set { } }
@@ -731,7 +731,7 @@ namespace Intermec.DataCollection
             public AztecStructuredAppendMode StructuredAppendMode { set { } }
             public AztecRunes Runes { set { } }
             public AztecEan128Emulation EAN128Emulation { set { } }
-            public AztecGS1_128Emulation GS1_128Emulation { set { } }
+            public AztecGs1128Emulation GS1_128Emulation { set { } }
             public string UserDefinedSymbologyId { set { } }
             public string CodeMark { set { } }
 

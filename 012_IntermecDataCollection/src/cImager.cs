@@ -64,15 +64,15 @@ namespace Intermec.DataCollection
         /// </summary>
         public bool OnScreenInfo { set { } }
 
-        public DisplayDateTime OnScreenDateTime { set { } }
+        public OnScreenDateTime OnScreenDateTime { set { } }
 
-        public DisplayInfoPosition OnScreenCaptionPosition { set { } }
+        public OnScreenCaptionPosition OnScreenCaptionPosition { set { } }
 
         public string OnScreenCaption { set { } }
 
-        public DisplayInfoType OnScreenDrawMode { set { } }
+        public OnScreenDrawMode OnScreenDrawMode { set { } }
 
-        public DisplayLogo OnScreenLogo { set { } }
+        public OnScreenLogo OnScreenLogo { set { } }
 
         /// <summary>
         /// SetIllumOn and IlluminationAimerStatus are separate setters, and neither overrides the
@@ -80,17 +80,17 @@ namespace Intermec.DataCollection
         /// </summary>
         public bool SetIllumOn { set { } }
 
-        public AimerStatus IlluminationAimerStatus { set { } }
+        public IlluminationAimerStatus IlluminationAimerStatus { set { } }
 
         public bool SetAimerOn { set { } }
 
         [System.ComponentModel.CategoryAttribute("Behavior")]
         [System.ComponentModel.DescriptionAttribute("Determines if leds turned on for imaging request.")]
-        public ImageLightingMode LightMode { set { } }
+        public LightModeValue LightMode { set { } }
 
         [System.ComponentModel.CategoryAttribute("Behavior")]
         [System.ComponentModel.DescriptionAttribute("Imager optimized for Barcode Scanning? or Imager?")]
-        public ImagerModes ImagerMode { set { } }
+        public ImagerModeValue ImagerMode { set { } }
 
         /// <summary>
         /// The stated 20 to 200 range is not enforced, so 0 or 500 are accepted without error.
@@ -104,11 +104,11 @@ namespace Intermec.DataCollection
         /// </summary>
         public int IllumLevel { set { } }
 
-        public FlashMode AimerFlashing { set { } }
+        public AimerFlash AimerFlashing { set { } }
 
-        public IllumFlash IllumFlashing { set { } }
+        public IlluminationFlash IllumFlashing { set { } }
 
-        public ScannerPreset Preset { set { } }
+        public IOPreset Preset { set { } }
         #endregion
 
         #region Imager Methods
@@ -165,5 +165,13 @@ namespace Intermec.DataCollection
         /// <param name="illum_aimer"> : illum_aimer</param>
         public void SnapShot(string strFilename, Preset preset_bright, ImageLighting illum_aimer) { }
         #endregion
+    }
+
+    public enum Preset
+    {
+    }
+
+    public enum ImageLighting
+    {
     }
 }
