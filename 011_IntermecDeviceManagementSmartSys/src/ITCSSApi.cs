@@ -252,12 +252,31 @@ namespace Intermec.DeviceManagement.SmartSystem
         }
 
         /// <summary>
-        /// No native call is made. The method always returns 0, and pValue is left unchanged.
+        /// Asks this device through Get for the Number of the user counter named pName, with the
+        /// user counter query shown above, and returns Get's code. pValue is set only when the
+        /// reply holds a Number.
         /// </summary>
         public uint QueryUserCounter(string pName, ref uint pValue)
         {
             uint uiResult = 0;
+            string getData = "<getdata><target addr=\"127.0.0.1\"><get><wmi class=\"Win32_UserCounter\" key=\"Name\">" +
+                "<item name=\"Name\" value=\"" + System.Security.SecurityElement.Escape(pName) + "\" /><item name=\"Number\" />" +
+                "</wmi></get></target></getdata>";
+            StringBuilder returnedData = new StringBuilder(4096);
+            int returnedDataSize = 4096;
 
+            uiResult = Get(getData, returnedData, ref returnedDataSize, 5000);
+            if (uiResult == 0)
+            {
+                System.Xml.XmlDocument reply = new System.Xml.XmlDocument();
+                reply.LoadXml(returnedData.ToString());
+                System.Xml.XmlNode number = reply.SelectSingleNode("//item[@name='Number']/@value");
+                uint value;
+                if (number != null && uint.TryParse(number.Value, out value))
+                {
+                    pValue = value;
+                }
+            }
             return uiResult;
         }
 
