@@ -1168,7 +1168,7 @@ namespace Intermec.Windows.Forms
 			// Get the full path and file name of the executing assembly
 			Assembly c = System.Reflection.Assembly.GetExecutingAssembly();	
 			// The first module's full name is the assembly file path; trimming back to the last
-			// backslash leaves the folder with its trailing separator.
+			// separator leaves the folder with its trailing separator.
 			Module m = c.GetModules()[0];
 			
 			//get the file name and path			
@@ -1179,11 +1179,11 @@ namespace Intermec.Windows.Forms
 			//remove filename
 			if (pathLength >= 0)
 			{
-				// The loop cuts characters from the end until a backslash is met; with no
-				// backslash the result is empty.
+				// The loop cuts characters from the end until a backslash or the system's own
+				// separator is met; with none the result is empty.
 				for (int i = (pathAndFilename.Length - 1); i >= 0; i--)
 				{
-					if (pathAndFilename[i] == '\\')
+					if (pathAndFilename[i] == '\\' || pathAndFilename[i] == Path.DirectorySeparatorChar)
 					{
 						break;
 					}
