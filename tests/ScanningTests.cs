@@ -95,6 +95,8 @@ public class ScanningTests
     {
         using (BarcodeReader reader = new BarcodeReader("default", 200))
         {
+            // The read that opening the reader started would take the scan otherwise.
+            reader.ThreadedRead(false);
             ScanInput.Write("BARCODE 4 00112233");
             reader.Read();
             Assert.Equal(8u, reader.BCBytesInBuffer);
