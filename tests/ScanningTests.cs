@@ -186,6 +186,12 @@ public class ScanningTests
             Assert.Equal(new[] { "COM1", "BT1" }, ports);
             Assert.True(reader.GetBluetoothScannerNamesOnly(names));
             Assert.Equal("Ring scanner", names[0]);
+            using (BarcodeReader bluetooth = new BarcodeReader("BTScanners"))
+            {
+                names[0] = null;
+                Assert.True(bluetooth.GetBluetoothScannerNamesOnly(names));
+                Assert.Equal("Ring scanner", names[0]);
+            }
 
             // The device's own settings go through SetActionOnNextDevice.
             Device imager = reader.Devices[0];

@@ -26,8 +26,8 @@ namespace Intermec.DataCollection
     static internal bool NETFF_DESIGNTIME = false;
 
     /// <summary>
-    /// Shared setup for all constructors. It claims a slot in the static WorkScannerName table,
-    /// builds the symbology helpers, opens the scan library handle, starts the asynchronous read
+    /// Shared setup for all constructors. It builds the symbology helpers, opens the scan library
+    /// handle, claims a slot in the static WorkScannerName table, starts the asynchronous read
     /// and launches the message thread. DeviceName must be set before it is called.
     /// </summary>
     private void ADCInit() 
@@ -59,19 +59,6 @@ namespace Intermec.DataCollection
           }
       }
       
-      // Takes the first slot that does not hold one of the four known names. That includes null
-      // slots and slots left by other strings. If all MAX_INSTANCE_ALLOWED slots are taken, the
-      // name is not recorded and no error is raised.
-      int i2;
-      for (i2 = 0; i2 < MAX_INSTANCE_ALLOWED; i2++)
-      {
-          if ((WorkScannerName[i2] != DEFAULT_SCANNERS) & (WorkScannerName[i2] != EXT_SCANNERS) & (WorkScannerName[i2] != BT_SCANNERS) & (WorkScannerName[i2] != ALL_SCANNERS))
-          {
-              WorkScannerName[i2] = DeviceName;
-              break;
-          }
-      }
-      
 
       // The DeviceName setter usually creates these already. This covers the case where they are
       // still null.
@@ -85,6 +72,20 @@ namespace Intermec.DataCollection
 
       hr.hResult = (int) ITCScanWrapper.ITCSCAN_Open(ref _comHandle, DeviceName);
 
+      // Only an opened scanner takes a slot, so a failed open leaves none behind. Takes the first
+      // slot that does not hold one of the four known names. That includes null slots and slots
+      // left by other strings. If all MAX_INSTANCE_ALLOWED slots are taken, the name is not
+      // recorded and no error is raised.
+      int i2;
+      for (i2 = 0; i2 < MAX_INSTANCE_ALLOWED; i2++)
+      {
+          if ((WorkScannerName[i2] != DEFAULT_SCANNERS) & (WorkScannerName[i2] != EXT_SCANNERS) & (WorkScannerName[i2] != BT_SCANNERS) & (WorkScannerName[i2] != ALL_SCANNERS))
+          {
+              WorkScannerName[i2] = DeviceName;
+              break;
+          }
+      }
+      
       // The buffer is allocated after the open call, with BCDataBufferSize as set by the
       // constructor. The default is 2048; custom sizes must be at least 130 to avoid an error
       // code.
@@ -1487,6 +1488,10 @@ namespace Intermec.DataCollection
       StringBuilder szScannerPort = new StringBuilder(BARCODE_SYMBOLOGY_CODE128_MASK);
       StringBuilder szManufacture = new StringBuilder(BARCODE_SYMBOLOGY_CODE128_MASK);
 
+      // Read once, so a Dispose on another thread that clears FormsCtrl can't null it between the
+      // check and the Invoke.
+      System.Windows.Forms.Control ctrl = FormsCtrl;
+
       if (BarcodeReadEventHandler != null) {
       
         // A fresh copy per read, so data already passed to a handler is not overwritten by the
@@ -1530,7 +1535,7 @@ namespace Intermec.DataCollection
                   } else {
                     bcArgs = new BarcodeReadEventArgs(data, Bytes, Data, ScannerHandle, DataSource);
                   }
-                  if(this.FormsCtrl == null)
+                  if(ctrl == null)
                   {
                       BarcodeReadEvent(this, bcArgs);
                   }
@@ -1538,7 +1543,7 @@ namespace Intermec.DataCollection
                   {
                      // Invoke blocks until the UI thread has run the handler, so bcArgs is not
                      // overwritten before it is used.
-                     FormsCtrl.Invoke(new System.EventHandler(BarcodeReadEvent));
+                     ctrl.Invoke(new System.EventHandler(BarcodeReadEvent));
                   }
                 }
 
@@ -1549,13 +1554,13 @@ namespace Intermec.DataCollection
               } else if (Bytes > 0) {
 
                 bcArgs = new BarcodeReadEventArgs(data, Bytes, Data, ScannerHandle, DataSource);
-                if(this.FormsCtrl == null)
+                if(ctrl == null)
                 {
                   BarcodeReadEvent(this, bcArgs);
                 }
                 else
                 {
-                  FormsCtrl.Invoke(new System.EventHandler(BarcodeReadEvent));
+                  ctrl.Invoke(new System.EventHandler(BarcodeReadEvent));
                 }
               }
 
@@ -1579,10 +1584,10 @@ namespace Intermec.DataCollection
               ITCScanWrapper.GetScannedDataValues(_comHandle, &Bytes, &Data, &DataSource);
             }
             bcArgs = new BarcodeReadEventArgs(data, Bytes, Data, ScannerHandle, DataSource);
-            if (this.FormsCtrl == null) {
+            if (ctrl == null) {
               BarcodeReadEvent(this, bcArgs);
             } else {
-              FormsCtrl.Invoke(new System.EventHandler(BarcodeReadEvent));
+              ctrl.Invoke(new System.EventHandler(BarcodeReadEvent));
             }
           }
 
@@ -1713,13 +1718,15 @@ namespace Intermec.DataCollection
             {
                 bcCanArgs = new BarcodeReadCancelEventArgs(Data,Bytes);
             }
-            if (FormsCtrl == null)
+            // Read once, as in SendScanGetData.
+            System.Windows.Forms.Control ctrl = FormsCtrl;
+            if (ctrl == null)
             {
                 BarcodeReadCanceledEvent(this, bcCanArgs);
             }
             else
             {
-                FormsCtrl.Invoke(new System.EventHandler(BarcodeReadCanceledEvent));
+                ctrl.Invoke(new System.EventHandler(BarcodeReadCanceledEvent));
             }
         }
       }
@@ -1966,9 +1973,8 @@ namespace Intermec.DataCollection
     public int GetNumberOfBluetoothScanners()
     {
       int pcScanners = 0;
-      // Only AllScanners passes. BTScanners also records -30 and gets 0, so
-      // GetBluetoothScannerNamesOnly returns false for BTScanners.
-      if (_deviceName != ALL_SCANNERS)
+      // Only multi-scanner names may count. Other names record -30.
+      if ((_deviceName != ALL_SCANNERS) & (_deviceName != BT_SCANNERS))
       {
         hr.hResult = -30; 
       }

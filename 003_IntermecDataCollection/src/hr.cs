@@ -8,11 +8,6 @@ namespace Intermec.DataCollection
     /// </summary>
     class hr
     {   // This class was made to mimic the DCToolkit hr class
-        /// <summary>
-        /// This is shared static state, so concurrent callers can overwrite each other's message
-        /// before it is thrown.
-        /// </summary>
-        private static String message;
         private static int _lasthResult = 0;
         /// <summary>
         /// Assigning a driver return code records it and throws for any negative value. Zero and
@@ -27,11 +22,13 @@ namespace Intermec.DataCollection
             set
             {
                 _lasthResult = value;
-                if (_lasthResult < 0)
+                if (value < 0)
                 {
+                    // Local to this call, so a concurrent caller can't swap in its own text.
+                    String message;
                     // Driver HRESULTs are compared as signed ints, so failure codes with the top
                     // bit set appear here as negative numbers.
-                    switch (_lasthResult)
+                    switch (value)
                     {
                         case -1056702410:
                             message = "Too many instances of BarcodeReader class";
@@ -63,9 +60,8 @@ namespace Intermec.DataCollection
                         case -31:
                             message = "Missing function in itcscan.dll. Update itcscan.dll";
                             break;
-                        // This case sets no message, so the exception carries whatever message was
-                        // last stored, or null if none was ever set.
                         case -100:  
+                            message = "Not supported with this scanner name";
                             break;
                         case -5:
                             message = "Invalid FilterGrid string";
@@ -75,12 +71,12 @@ namespace Intermec.DataCollection
                             break;
                         default:
                             // The code is formatted as hex, for example -2 becomes "FFFFFFFE".
-                            message = "Exception in Barcode COM wrapper hResult " + _lasthResult.ToString("X");
+                            message = "Exception in Barcode COM wrapper hResult " + value.ToString("X");
                             break;
                     }
                     // _lasthResult keeps the failing code even though the setter throws, so the
                     // getter returns it afterwards.
-                    throw new BarcodeReaderException(_lasthResult, message);
+                    throw new BarcodeReaderException(value, message);
                 }
             }
         }
