@@ -8,16 +8,11 @@ namespace Intermec.DataCollection
 	/// </summary>
 	public class MagneticStripeWriteEventArgs : EventArgs
 	{
-		/// <summary>
-		/// Stays zero in every case, because the constructor ignores the code it is given.
-		/// </summary>
 		private uint m_uiErrorCode = 0;
 
 		public MagneticStripeWriteEventArgs(uint uiErrorCode)
 		{	
-			// The argument is dropped on purpose, so handlers always see zero even when Write
-			// passes a not-supported code.
-			m_uiErrorCode = 0;//not yet implemented anyway
+			m_uiErrorCode = uiErrorCode;
 		}
 
 		/// <summary>

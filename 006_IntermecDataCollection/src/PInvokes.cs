@@ -15,7 +15,7 @@ namespace Intermec.DataCollection
 	{
 		// The native library that contains our functions
 		// invoked by our managed code
-		private const string sNativePath = @"\windows\itcmsrapi.dll";
+		private const string sNativePath = @"\flash file store\apps\datacollection\itcmsrapi.dll";
     
 		// Private native declarations
 
@@ -202,7 +202,7 @@ namespace Intermec.DataCollection
 
 		/// <summary>
 		/// True means the DLL is resolved by name through the normal search path; false means the
-		/// fixed path under \windows is used.
+		/// fixed path in the flash file store is used.
 		/// </summary>
 		private bool m_bUseDefault = true;
 
@@ -212,8 +212,7 @@ namespace Intermec.DataCollection
 			System.IO.FileInfo oFileInfo = new System.IO.FileInfo(sNativePath);
 
 			// Only whether the file exists is checked, not whether it can load. If the file is
-			// present, PInvokesSpecial is chosen, which loads from \windows\itcmsrapi.dll rather
-			// than from the path that was tested.
+			// present, PInvokesSpecial is chosen, which loads from the path that was tested.
 			if(oFileInfo.Exists)
 			{
 				//use the specific library

@@ -6,8 +6,8 @@ using System.IO;
 namespace Intermec.DataCollection
 {
     /// <summary>
-    /// Static P/Invoke bindings that load the native driver from an absolute path under \windows,
-    /// used only when PInvokesInst finds the device-specific copy present.
+    /// Static P/Invoke bindings that load the native driver from its absolute path in the flash
+    /// file store, used only when PInvokesInst finds that device-specific copy present.
     /// </summary>
     internal class PInvokesSpecial
 	{		
@@ -15,7 +15,7 @@ namespace Intermec.DataCollection
 		/// DllImport needs a compile-time constant, so the path cannot be chosen at run time; the
 		/// choice is made instead by picking which class to call.
 		/// </summary>
-		const string sNativePath = @"\windows\itcmsrapi.dll";
+		const string sNativePath = @"\flash file store\apps\datacollection\itcmsrapi.dll";
 
 		[DllImport(sNativePath)]
 		static public extern uint ITC_MSRInitializeInterface(ref IntPtr pObject);
@@ -106,8 +106,7 @@ namespace Intermec.DataCollection
 	internal class PInvokesInst
 	{
 		/// <summary>
-		/// This path differs from the one PInvokesSpecial actually loads, so finding this file only
-		/// switches calls to the \windows binding rather than loading this file.
+		/// The same path that PInvokesSpecial loads, so finding this file switches calls to it.
 		/// </summary>
 		const string sNativePath = @"\flash file store\apps\datacollection\itcmsrapi.dll";
 
