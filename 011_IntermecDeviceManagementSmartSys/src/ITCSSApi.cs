@@ -190,9 +190,9 @@ namespace Intermec.DeviceManagement.SmartSystem
             // bool in every object that can use this class.
             if (!CalledDispose)
             {
-                // This path reaches Dispose(true), so Uninit is called from the finalizer thread
-                // as well.
-                Dispose();
+                // Dispose(false) leaves the global Uninit alone, so a dropped instance does not end
+                // the native session of the instances still in use.
+                Dispose(false);
             }
         }
 
@@ -301,8 +301,8 @@ namespace Intermec.DeviceManagement.SmartSystem
         {
             if (disposing)
             {
-                // Uninit is called only when disposing is true. Both the public Dispose and the
-                // finalizer pass true, so it runs on either path.
+                // Uninit is called only when disposing is true, which only the public Dispose passes;
+                // the finalizer passes false.
                 Uninit();
             }
         }
