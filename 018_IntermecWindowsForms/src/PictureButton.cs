@@ -59,8 +59,8 @@ namespace Intermec.Windows.Forms
 				}
 				catch ( Exception e ) 
 				{ 
-					// This string becomes both the Message and the HelpLink of the wrapping
-					// exception. The original error is kept as the inner exception.
+					// This string becomes the Message of the wrapping exception. The original
+					// error is kept as the inner exception.
 					string s = "[namespace:Intermec.Windows.Forms,class:PictureButton,property:TextLocation,error:Exception]"; 
 					throw new PictureButtonException( s, e ); 
 				} 
