@@ -712,11 +712,11 @@ namespace Intermec.Windows.Forms
 				}
 
 				e.Graphics.DrawString ( Text, Font, sbFG, xVal, yVal );
-				sbFG.Dispose();
-				sbFG = null;
-				sbBK.Dispose();
-				sbBK = null;
 			}
+			sbFG.Dispose();
+			sbFG = null;
+			sbBK.Dispose();
+			sbBK = null;
 
 			// The border is painted last so it sits over the image and text.
 			if ( border != PictureButtonBorderType.NOBORDER )
