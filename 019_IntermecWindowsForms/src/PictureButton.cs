@@ -964,13 +964,12 @@ namespace Intermec.Windows.Forms
 				//Draw the string
 				g.DrawString(Text, Font, bForeColorBrush, fStartX, fStartY);
 				
-				//dispose of our objects
-				bForeColorBrush.Dispose();
-				bForeColorBrush=null;
-				bBackColorBrush.Dispose();
-				bBackColorBrush=null;
-				
 			}
+			//dispose of our objects
+			bForeColorBrush.Dispose();
+			bForeColorBrush=null;
+			bBackColorBrush.Dispose();
+			bBackColorBrush=null;
 
 			//draw the border if they want one
 			if (border != PictureButtonBorderType.NOBORDER)
