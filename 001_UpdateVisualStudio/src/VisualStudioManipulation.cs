@@ -245,11 +245,10 @@ namespace UpdateVisualStudio
                     catch
                     {
                         Console.WriteLine("Failed to find or create " + tbarName);
-                        // Rethrowing skips sln.Close and reaches the outer catch. That catch only
-                        // logs, and the temporary file and folder are still deleted below.
+                        // Rethrowing reaches the outer catch. That catch only logs, and the
+                        // solution is still closed and the temporary file and folder deleted below.
                         throw;
                     }
-                    sln.Close(false);
                 }
                 Console.WriteLine("Control Installed!!!");
             }
@@ -258,6 +257,16 @@ namespace UpdateVisualStudio
                 Console.WriteLine("Failed to update Toolbox!!!" + ex.Message);
             }
 
+            // Closed on every path, so the IDE never keeps a solution whose folder is deleted.
+            if (sln != null)
+            {
+                try
+                {
+                    sln.Close(false);
+                }
+                catch
+                { }
+            }
             if (tempFile != null)
             {
                 try
@@ -632,6 +641,7 @@ namespace UpdateVisualStudio
                 // If neither key exists, InstallKey is null and the resulting exception yields
                 // null. The caller then skips the whole VC++ directories update.
                 p = InstallKey.GetValue("InstallDir").ToString();
+                InstallKey.Close();
             }
             catch (Exception ex)
             {
@@ -660,6 +670,7 @@ namespace UpdateVisualStudio
                 // "\Lib\". A missing key or value throws here, and the method returns null, which
                 // makes the caller skip the platform.
                 p = InstallKey.GetValue(setName).ToString().TrimEnd('\\');
+                InstallKey.Close();
             }
             catch (Exception ex)
             {
