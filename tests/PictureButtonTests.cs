@@ -110,10 +110,11 @@ public class PictureButtonTests
         Assert.True(Same(Color.DarkGray, classic.GetPixel(45, 58)) && Same(Color.White, classic.GetPixel(45, 59)));
 
         Bitmap flat = Draw(Button(PictureButtonBorderType.FLATBORDER));
-        foreach (Point p in new[] { new Point(0, 30), new Point(1, 30), new Point(88, 30), new Point(89, 30), new Point(45, 59) })
+        foreach (Point p in new[] { new Point(0, 30), new Point(89, 30), new Point(45, 59) })
         {
             Assert.True(Same(Color.Black, flat.GetPixel(p.X, p.Y)));
         }
+        Assert.True(Same(Color.DarkGray, flat.GetPixel(1, 30)) && Same(Color.DarkGray, flat.GetPixel(88, 30)));
         Assert.True(Same(Color.White, flat.GetPixel(2, 30)));
 
         Bitmap none = Draw(Button(PictureButtonBorderType.NOBORDER));

@@ -849,7 +849,7 @@ namespace Intermec.Windows.Forms
 			Pen penDarkGray = new Pen ( Color.DarkGray );
 
 			e.Graphics.DrawRectangle ( penBlack, 0, 0, Width-1, Height-1 );
-			e.Graphics.DrawRectangle ( penBlack, 1, 1, Width-3, Height-3 );
+			e.Graphics.DrawRectangle ( penDarkGray, 1, 1, Width-3, Height-3 );
 
 			penBlack.Dispose();
 			penDarkGray.Dispose();

@@ -927,9 +927,9 @@ namespace Intermec.Windows.Forms
 			Pen p2 = new Pen( Color.DarkGray );
 
 			// DrawRectangle covers its width plus one pixel. With Width 50, the outer frame spans
-			// 0 to 49 and the inner one spans 1 to 48, making a 2-pixel black frame.
+			// 0 to 49 and the inner one spans 1 to 48, making a 2-pixel frame, black outside and dark gray inside.
 			e.Graphics.DrawRectangle( p1, 0, 0, Width-1, Height-1);
-			e.Graphics.DrawRectangle( p1, 1, 1, Width-3, Height-3);
+			e.Graphics.DrawRectangle( p2, 1, 1, Width-3, Height-3);
 
 			p1.Dispose();
 			p2.Dispose();

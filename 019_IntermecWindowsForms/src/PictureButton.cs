@@ -1137,10 +1137,10 @@ namespace Intermec.Windows.Forms
 			Pen pLinePen = new Pen(Color.Black);
 			Pen pFlatPen = new Pen(Color.DarkGray);
 
-			// Two nested black rectangles give a 2-pixel flat frame; for a 50x20 control the outer
+			// A black rectangle around a dark gray one gives a 2-pixel flat frame; for a 50x20 control the outer
 			// is 0,0 49x19 and the inner 1,1 47x17.
 			e.Graphics.DrawRectangle(pLinePen, 0, 0, this.Width-1, this.Height-1);
-			e.Graphics.DrawRectangle(pLinePen, 1, 1, this.Width-3, this.Height-3);
+			e.Graphics.DrawRectangle(pFlatPen, 1, 1, this.Width-3, this.Height-3);
 		
 
 			//dispose of your pen
