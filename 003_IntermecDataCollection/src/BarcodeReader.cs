@@ -222,7 +222,7 @@ namespace Intermec.DataCollection
       // private hidden control is created on the current thread.
       if (thisCtrl != null)
       {
-        FormsCtrl = thisCtrl;
+        FormsCtrl = CallerCtrl = thisCtrl;
       }
       else
       {
@@ -304,7 +304,7 @@ namespace Intermec.DataCollection
       }
       else
       {
-        FormsCtrl = thisCtrl;
+        FormsCtrl = CallerCtrl = thisCtrl;
       }
 
       if (DeviceName == null) {
@@ -424,6 +424,12 @@ namespace Intermec.DataCollection
     private int DeviceCount;
     
     internal System.Windows.Forms.Control FormsCtrl;
+
+    /// <summary>
+    /// The control a caller handed in, which the caller disposes. Any other FormsCtrl is the
+    /// reader's own hidden control.
+    /// </summary>
+    private System.Windows.Forms.Control CallerCtrl;
     
     /// <summary>
     /// Zero means closed. Dispose, the finalizer and the CheckForData loop all test this value.
@@ -876,10 +882,14 @@ namespace Intermec.DataCollection
       Devices = null;
       DeviceName = null;
       // Clearing FormsCtrl makes any later event dispatch call handlers directly, or fail on null,
-      // instead of marshalling.
+      // instead of marshalling. The reader's own hidden control is disposed with it.
       CurrentThreadedReadState = false;
       if (FormsCtrl != null)
       {
+        if (FormsCtrl != CallerCtrl)
+        {
+          FormsCtrl.Dispose();
+        }
         FormsCtrl = null;
       }
 
