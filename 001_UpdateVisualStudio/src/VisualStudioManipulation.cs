@@ -197,9 +197,7 @@ namespace UpdateVisualStudio
 
                 Console.WriteLine("Finding toolbox window");
                 EnvDTE.Window window = dte.Windows.Item(EnvDTE.Constants.vsWindowKindToolbox);
-                EnvDTE.ToolBox tb = null;
-
-                tb = (EnvDTE.ToolBox)window.Object;
+                EnvDTE.ToolBox tb = (EnvDTE.ToolBox)window.Object;
 
 
                 try
@@ -420,7 +418,7 @@ namespace UpdateVisualStudio
 
         private static string FindFrameworkRegistryKey(DotNetFrameworkTypes type)
         {
-            RegistryKey businessKey = Registry.LocalMachine;
+            RegistryKey localMachineKey = Registry.LocalMachine;
             RegistryKey subKey = null;
 
             string retPath = null;
@@ -441,10 +439,10 @@ namespace UpdateVisualStudio
 
             // The Wow6432Node path is tried first. The plain path is returned only when that key
             // is absent, and null when neither exists.
-            subKey = businessKey.OpenSubKey(regPathWow64);
+            subKey = localMachineKey.OpenSubKey(regPathWow64);
             if (subKey == null)
             {
-                subKey = businessKey.OpenSubKey(regPath);
+                subKey = localMachineKey.OpenSubKey(regPath);
                 if (subKey != null)
                     retPath = regPath;
             }
@@ -465,24 +463,21 @@ namespace UpdateVisualStudio
 
             object APathCF1 = null;
             object APathCF2 = null;
-            object APathCF25 = null;
+            object APathCF35 = null;
             object APathFF = null;
             object APathFF_30 = null;
             object APathFF_35 = null;
 
-            string RegistryPathCF = string.Empty;
-            string RegistryPathFF = string.Empty;
+            string RegistryPathCF = FindFrameworkRegistryKey(DotNetFrameworkTypes.CF);
+            string RegistryPathFF = FindFrameworkRegistryKey(DotNetFrameworkTypes.FF);
 
-            RegistryPathCF = FindFrameworkRegistryKey(DotNetFrameworkTypes.CF);
-            RegistryPathFF = FindFrameworkRegistryKey(DotNetFrameworkTypes.FF);
-
-            RegistryKey businessKey = Registry.LocalMachine;
+            RegistryKey localMachineKey = Registry.LocalMachine;
             try
             {
                 // A null RegistryPathCF or a missing key makes OpenSubKey or GetValue throw, and
                 // the catch leaves that path null. Each version is probed independently, so one
                 // missing key does not hide the others.
-                RegistryKey subkeyOfWinCE = businessKey.OpenSubKey(RegistryPathCF
+                RegistryKey subkeyOfWinCE = localMachineKey.OpenSubKey(RegistryPathCF
                                                          + @"\V1.0.5000.0\pocketpc\assemblyfoldersex\IDL");
                 APathCF1 = subkeyOfWinCE.GetValue("");
                 subkeyOfWinCE.Close();
@@ -493,7 +488,7 @@ namespace UpdateVisualStudio
             }
             try
             {
-                RegistryKey subkeyOfWinCE2 = businessKey.OpenSubKey(RegistryPathCF
+                RegistryKey subkeyOfWinCE2 = localMachineKey.OpenSubKey(RegistryPathCF
                                                          + @"\v2.0.0.0\pocketpc\assemblyfoldersex\IDL");
                 APathCF2 = subkeyOfWinCE2.GetValue("");
                 subkeyOfWinCE2.Close();
@@ -504,19 +499,19 @@ namespace UpdateVisualStudio
             }
             try
             {
-                RegistryKey subkeyOfWinCE2 = businessKey.OpenSubKey(RegistryPathCF
+                RegistryKey subkeyOfWinCE35 = localMachineKey.OpenSubKey(RegistryPathCF
                                                          + @"\v3.5.0.0\pocketpc\assemblyfoldersex\IDL");
                 // CF v3.5 is read here but never passed to addFileNamesFromFolder below.
-                APathCF25 = subkeyOfWinCE2.GetValue("");
-                subkeyOfWinCE2.Close();
+                APathCF35 = subkeyOfWinCE35.GetValue("");
+                subkeyOfWinCE35.Close();
             }
             catch
             {
-                APathCF25 = null;
+                APathCF35 = null;
             }
             try
             {
-                RegistryKey subkeyOfFullFramework = businessKey.OpenSubKey(RegistryPathFF
+                RegistryKey subkeyOfFullFramework = localMachineKey.OpenSubKey(RegistryPathFF
                                                          + @"\AssemblyFolders\IDL");
 
                 APathFF = subkeyOfFullFramework.GetValue("");
@@ -529,7 +524,7 @@ namespace UpdateVisualStudio
 
             try
             {
-                RegistryKey subkeyOfFullFramework = businessKey.OpenSubKey(RegistryPathFF
+                RegistryKey subkeyOfFullFramework = localMachineKey.OpenSubKey(RegistryPathFF
                                                          + @"\AssemblyFolders\IDL 3.0");
 
                 APathFF_30 = subkeyOfFullFramework.GetValue("");
@@ -541,8 +536,7 @@ namespace UpdateVisualStudio
             }
             try
             {
-                RegistryKey subkeyOfFullFramework = null;
-                subkeyOfFullFramework = businessKey.OpenSubKey(RegistryPathFF
+                RegistryKey subkeyOfFullFramework = localMachineKey.OpenSubKey(RegistryPathFF
                                                          + @"\AssemblyFolders\IDL 3.5");
 
                 APathFF_35 = subkeyOfFullFramework.GetValue("");
@@ -552,10 +546,10 @@ namespace UpdateVisualStudio
             {
                 APathFF_35 = null;
             }
-            if (businessKey != null)
-                businessKey.Close();
+            if (localMachineKey != null)
+                localMachineKey.Close();
 
-            if (APathCF1 == null && APathCF2 == null && APathCF25 == null)
+            if (APathCF1 == null && APathCF2 == null && APathCF35 == null)
             {
                 Console.WriteLine("No CF registry paths found!!!");
             }
@@ -571,33 +565,33 @@ namespace UpdateVisualStudio
             {
                 // No separator is inserted before "DesignerMetadata", so the registry value must
                 // already end in a backslash.
-                addFileNamesFromFolder(ThePaths, APathCF1.ToString() + @"DesignerMetadata", 0);
+                addFileNamesFromFolder(ThePaths, APathCF1.ToString() + @"DesignerMetadata", DotNetFrameworkTypes.CF);
             }
             if (APathCF2 != null)
             {
-                addFileNamesFromFolder(ThePaths, APathCF2.ToString() + @"DesignerMetadata", 0);
+                addFileNamesFromFolder(ThePaths, APathCF2.ToString() + @"DesignerMetadata", DotNetFrameworkTypes.CF);
             }
             if (APathFF != null)
             {
-                addFileNamesFromFolder(ThePaths, APathFF.ToString(), 1);
+                addFileNamesFromFolder(ThePaths, APathFF.ToString(), DotNetFrameworkTypes.FF);
             }
             if (APathFF_30 != null)
             {
-                addFileNamesFromFolder(ThePaths, APathFF_30.ToString(), 1);
+                addFileNamesFromFolder(ThePaths, APathFF_30.ToString(), DotNetFrameworkTypes.FF);
             }
             if (APathFF_35 != null)
             {
-                addFileNamesFromFolder(ThePaths, APathFF_35.ToString(), 1);
+                addFileNamesFromFolder(ThePaths, APathFF_35.ToString(), DotNetFrameworkTypes.FF);
             }
         }
 
-        private static void addFileNamesFromFolder(List<string> ThePaths, string RootPaths, int fOptions)
+        private static void addFileNamesFromFolder(List<string> ThePaths, string RootPath, DotNetFrameworkTypes frameworkType)
         {
             try
             {
-                string[] metadatayString = { @"designermetadata\", @".pocketpc.asmmeta" };
+                string[] metadataMarkers = { @"designermetadata\", @".pocketpc.asmmeta" };
                 string temp;
-                DirectoryInfo DirInfo = new DirectoryInfo(RootPaths);
+                DirectoryInfo DirInfo = new DirectoryInfo(RootPath);
                 FileInfo[] Files = DirInfo.GetFiles();
                 foreach (FileInfo f in Files)
                 {
@@ -607,14 +601,14 @@ namespace UpdateVisualStudio
                     if (name.StartsWith("intermec.") && !name.Contains("windowsce")) // Intermec.dll files 
                     {
                         string fullname = f.FullName.ToLower();
-                        if (fOptions == 0)
+                        if (frameworkType == DotNetFrameworkTypes.CF)
                         {
                             // Splitting on both markers drops them from the path. For example,
                             // "c:\k\designermetadata\intermec.a.pocketpc.asmmeta.dll" gives
                             // "c:\k\" + "intermec.a" + ".dll". If a name lacks either marker,
                             // pathParts has fewer than three parts, the indexing throws, and the
                             // catch below abandons the rest of this folder.
-                            string[] pathParts = fullname.Split(metadatayString, StringSplitOptions.None);
+                            string[] pathParts = fullname.Split(metadataMarkers, StringSplitOptions.None);
                             temp = pathParts[0] + pathParts[1] + pathParts[2];
                         }
                         else
@@ -643,9 +637,8 @@ namespace UpdateVisualStudio
                 p = InstallKey.GetValue("InstallDir").ToString();
                 InstallKey.Close();
             }
-            catch (Exception ex)
+            catch
             {
-                string x = ex.Message;
                 p = null;
             }
             return p;
@@ -672,9 +665,8 @@ namespace UpdateVisualStudio
                 p = InstallKey.GetValue(setName).ToString().TrimEnd('\\');
                 InstallKey.Close();
             }
-            catch (Exception ex)
+            catch
             {
-                string x = ex.Message;
                 p = null;
             }
             return p;
