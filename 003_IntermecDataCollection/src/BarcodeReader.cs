@@ -70,7 +70,7 @@ namespace Intermec.DataCollection
         symbologyOptions = new SymbologyOptions(DeviceName);
       }
 
-      hr.hResult = (int) ITCScanWrapper.ITCSCAN_Open(ref _comHandle, DeviceName);
+      hr.hResult = ITCScanWrapper.ITCSCAN_Open(ref _comHandle, DeviceName);
 
       // Only an opened scanner takes a slot, so a failed open leaves none behind. Takes the first
       // slot that does not hold one of the four known names. That includes null slots and slots
@@ -93,7 +93,7 @@ namespace Intermec.DataCollection
 
       // Passes IntPtr.Zero, so no window receives messages. Results are collected by CheckForData
       // through ITCSCAN_GetBarcodeMessage.
-      hr.hResult = (int) ITCScanWrapper.ITCSCAN_WinAsyncRead(_comHandle, System.IntPtr.Zero, BCDataBufferSize);
+      hr.hResult = ITCScanWrapper.ITCSCAN_WinAsyncRead(_comHandle, System.IntPtr.Zero, BCDataBufferSize);
 
       // Background thread, so a pending blocking message call does not keep the process alive at
       // exit. It stops by itself once _comHandle is 0 or the message call fails.
@@ -332,12 +332,12 @@ namespace Intermec.DataCollection
     {
       // Dispose() runs Dispose(true) and clears fields while finalizing. It also calls
       // GC.SuppressFinalize, which has no effect once finalization is running.
-      if (_comHandle != (int) 0 ) {
+      if (_comHandle != 0 ) {
 
         Dispose();
       }     
       // Zeroing the handle first makes the following Dispose(false) skip all native cleanup.
-      _comHandle = (int) 0;
+      _comHandle = 0;
       try
       {       
           Dispose(false);
@@ -351,7 +351,7 @@ namespace Intermec.DataCollection
     }
     #endregion
 
-    #region Private Fileds
+    #region Private Fields
 
     /// <summary>
     /// Size of the static WorkScannerName table. It caps how many distinct reader instances are
@@ -551,56 +551,56 @@ namespace Intermec.DataCollection
     /// <summary>
     /// Symbology IDs 1 to 19. Each ID n matches the mask bit 1 &lt;&lt; (n - 1) defined below.
     /// </summary>
-    public const int BARCODE_SYMBOLOGY_CODE39 = (int)1; 
+    public const int BARCODE_SYMBOLOGY_CODE39 = 1; 
 
-    public const int BARCODE_SYMBOLOGY_CODE93 = (int)2;
+    public const int BARCODE_SYMBOLOGY_CODE93 = 2;
 
-    public const int BARCODE_SYMBOLOGY_CODE49 = (int)3;
+    public const int BARCODE_SYMBOLOGY_CODE49 = 3;
 
-    public const int BARCODE_SYMBOLOGY_I2OF5 = (int)4;
+    public const int BARCODE_SYMBOLOGY_I2OF5 = 4;
 
-    public const int BARCODE_SYMBOLOGY_CODABAR = (int)5;
+    public const int BARCODE_SYMBOLOGY_CODABAR = 5;
 
-    public const int BARCODE_SYMBOLOGY_UPC = (int)6;
+    public const int BARCODE_SYMBOLOGY_UPC = 6;
 
-    public const int BARCODE_SYMBOLOGY_CODE128 = (int)7;
+    public const int BARCODE_SYMBOLOGY_CODE128 = 7;
 
-    public const int BARCODE_SYMBOLOGY_CODE16K = (int)8;
+    public const int BARCODE_SYMBOLOGY_CODE16K = 8;
 
-    public const int BARCODE_SYMBOLOGY_PLESSEY = (int)9;
+    public const int BARCODE_SYMBOLOGY_PLESSEY = 9;
 
-    public const int BARCODE_SYMBOLOGY_CODE11 = (int)10;
+    public const int BARCODE_SYMBOLOGY_CODE11 = 10;
 
-    public const int BARCODE_SYMBOLOGY_MSI = (int)11;
+    public const int BARCODE_SYMBOLOGY_MSI = 11;
 
-    public const int BARCODE_SYMBOLOGY_PDF417 = (int)12;
+    public const int BARCODE_SYMBOLOGY_PDF417 = 12;
 
-    public const int BARCODE_SYMBOLOGY_D2OF5 = (int)13;
+    public const int BARCODE_SYMBOLOGY_D2OF5 = 13;
 
-    public const int BARCODE_SYMBOLOGY_TELEPEN = (int)14;
+    public const int BARCODE_SYMBOLOGY_TELEPEN = 14;
 
-    public const int BARCODE_SYMBOLOGY_MATRIX2OF5 = (int)15;
+    public const int BARCODE_SYMBOLOGY_MATRIX2OF5 = 15;
 
-    public const int BARCODE_SYMBOLOGY_CODABLOCK = (int)16;
+    public const int BARCODE_SYMBOLOGY_CODABLOCK = 16;
 
-    public const int BARCODE_SYMBOLOGY_ANKERCODE = (int)17;
+    public const int BARCODE_SYMBOLOGY_ANKERCODE = 17;
 
-    public const int BARCODE_SYMBOLOGY_MAXICODE = (int)18;
+    public const int BARCODE_SYMBOLOGY_MAXICODE = 18;
 
-    public const int BARCODE_SYMBOLOGY_OTHERBC = (int)19;
+    public const int BARCODE_SYMBOLOGY_OTHERBC = 19;
     // The following are NOT barcodes, but are Intermec defined symbologies
     // that still fit in the range of 0 to 32. All of these will be available in the 
     // CE version of the ADC
-    public const int BARCODE_SYMBOLOGY_SYSTEM_EX = (int)20;
+    public const int BARCODE_SYMBOLOGY_SYSTEM_EX = 20;
 
-    public const int BARCODE_SYMBOLOGY_NON_BARCODE = (int)21;
+    public const int BARCODE_SYMBOLOGY_NON_BARCODE = 21;
 
-    public const int BARCODE_SYMBOLOGY_DUPLICATE = (int)22;
+    public const int BARCODE_SYMBOLOGY_DUPLICATE = 22;
 
     /// <summary>
     /// UNKNOWN is 32, so its mask is the top bit, 0x80000000, rather than bit 31 counted from ID 1.
     /// </summary>
-    public const int BARCODE_SYMBOLOGY_UNKNOWN = (int)32;
+    public const int BARCODE_SYMBOLOGY_UNKNOWN = 32;
 
 
 
@@ -608,91 +608,91 @@ namespace Intermec.DataCollection
     // except they are shifted to the correct bit so we can 'OR' them together
     // to form a symbology mask.
 
-    public const int BARCODE_SYMBOLOGY_CODE39_MASK = (int) (1 << 0 );
+    public const int BARCODE_SYMBOLOGY_CODE39_MASK = (1 << 0 );
 
-    public const int BARCODE_SYMBOLOGY_CODE93_MASK = (int) (1 << 1 );
+    public const int BARCODE_SYMBOLOGY_CODE93_MASK = (1 << 1 );
 
-    public const int BARCODE_SYMBOLOGY_CODE49_MASK = (int) (1 << 2 );
+    public const int BARCODE_SYMBOLOGY_CODE49_MASK = (1 << 2 );
 
-    public const int BARCODE_SYMBOLOGY_I2OF5_MASK = (int) (1 << 3 );
+    public const int BARCODE_SYMBOLOGY_I2OF5_MASK = (1 << 3 );
 
-    public const int BARCODE_SYMBOLOGY_CODABAR_MASK = (int) (1 << 4 );
+    public const int BARCODE_SYMBOLOGY_CODABAR_MASK = (1 << 4 );
 
-    public const int BARCODE_SYMBOLOGY_UPC_MASK = (int) (1 << 5 );
+    public const int BARCODE_SYMBOLOGY_UPC_MASK = (1 << 5 );
 
-    public const int BARCODE_SYMBOLOGY_CODE128_MASK = (int) (1 << 6 );
+    public const int BARCODE_SYMBOLOGY_CODE128_MASK = (1 << 6 );
 
-    public const int BARCODE_SYMBOLOGY_CODE16K_MASK = (int) (1 << 7 );
+    public const int BARCODE_SYMBOLOGY_CODE16K_MASK = (1 << 7 );
 
-    public const int BARCODE_SYMBOLOGY_PLESSEY_MASK = (int) (1 << 8 );
+    public const int BARCODE_SYMBOLOGY_PLESSEY_MASK = (1 << 8 );
 
-    public const int BARCODE_SYMBOLOGY_CODE11_MASK = (int) (1 << 9 );
+    public const int BARCODE_SYMBOLOGY_CODE11_MASK = (1 << 9 );
 
-    public const int BARCODE_SYMBOLOGY_MSI_MASK = (int) (1 << 10 );
+    public const int BARCODE_SYMBOLOGY_MSI_MASK = (1 << 10 );
 
-    public const int BARCODE_SYMBOLOGY_PDF417_MASK = (int) (1 << 11 );
+    public const int BARCODE_SYMBOLOGY_PDF417_MASK = (1 << 11 );
 
-    public const int BARCODE_SYMBOLOGY_D2OF5_MASK = (int) (1 << 12 );
+    public const int BARCODE_SYMBOLOGY_D2OF5_MASK = (1 << 12 );
 
-    public const int BARCODE_SYMBOLOGY_TELEPEN_MASK = (int) (1 << 13 );
+    public const int BARCODE_SYMBOLOGY_TELEPEN_MASK = (1 << 13 );
 
-    public const int BARCODE_SYMBOLOGY_MATRIX2OF5_MASK = (int) (1 << 14 );
+    public const int BARCODE_SYMBOLOGY_MATRIX2OF5_MASK = (1 << 14 );
 
-    public const int BARCODE_SYMBOLOGY_CODABLOCK_MASK = (int) (1 << 15 );
+    public const int BARCODE_SYMBOLOGY_CODABLOCK_MASK = (1 << 15 );
 
-    public const int BARCODE_SYMBOLOGY_ANKERCODE_MASK = (int) (1 << 16 );
+    public const int BARCODE_SYMBOLOGY_ANKERCODE_MASK = (1 << 16 );
 
-    public const int BARCODE_SYMBOLOGY_MAXICODE_MASK = (int) (1 << 17 );
+    public const int BARCODE_SYMBOLOGY_MAXICODE_MASK = (1 << 17 );
 
-    public const int BARCODE_SYMBOLOGY_OTHERBC_MASK = (int) (1 << 18 );
+    public const int BARCODE_SYMBOLOGY_OTHERBC_MASK = (1 << 18 );
 
     // The following are NOT barcodes, but are Intermec defined symbologies
     // that still fit in the range of 0 to 32. All of these will be available in the 
     // CE version of the ADC
-    public const int BARCODE_SYMBOLOGY_SYSTEM_EX_MASK = (int) (1 << 19 );
+    public const int BARCODE_SYMBOLOGY_SYSTEM_EX_MASK = (1 << 19 );
 
-    public const int BARCODE_SYMBOLOGY_NON_BARCODE_MASK = (int) (1 << 20 );
+    public const int BARCODE_SYMBOLOGY_NON_BARCODE_MASK = (1 << 20 );
 
-    public const int BARCODE_SYMBOLOGY_DUPLICATE_MASK = (int) (1 << 21 );
+    public const int BARCODE_SYMBOLOGY_DUPLICATE_MASK = (1 << 21 );
  
     /// <summary>
     /// unchecked is needed because 0x80000000 does not fit a signed int. It becomes int.MinValue.
     /// </summary>
-    public const int BARCODE_SYMBOLOGY_UNKNOWN_MASK = (int) unchecked((int)0x80000000);
+    public const int BARCODE_SYMBOLOGY_UNKNOWN_MASK = unchecked((int)0x80000000);
 
     /// <summary>
     /// -1 is all 32 bits set, so every symbology, including UNKNOWN.
     /// </summary>
-    public const int BARCODE_SYMBOLOGY_ALL_MASK = (int) -1;
+    public const int BARCODE_SYMBOLOGY_ALL_MASK = -1;
 
-    public const int ITC_DATASOURCE_USERINPUT = (int)1;
+    public const int ITC_DATASOURCE_USERINPUT = 1;
 
-    public const int ITC_DATASOURCE_READER_COMMAND = (int)2;
+    public const int ITC_DATASOURCE_READER_COMMAND = 2;
 
-    public const int ITC_DATASOURCE_ALL = (int)-1;
+    public const int ITC_DATASOURCE_ALL = -1;
 
 
 
     /// <summary>
     /// The data type of the decoded barcode data is unknown.
     /// </summary>
-    public const int BARCODE_DATA_TYPE_UNKNOWN = (int) 0;
+    public const int BARCODE_DATA_TYPE_UNKNOWN = 0;
 
     /// <summary>
     /// The decoded barcode data was sent from the scanner in the form of an ASCII character array.
     /// </summary>
-    public const int BARCODE_DATA_TYPE_ASCII = (int) 1;
+    public const int BARCODE_DATA_TYPE_ASCII = 1;
 
     /// <summary>
     /// The decoded barcode data was sent from the scanner in the form of a Unicode character array.
     /// </summary>
-    public const int BARCODE_DATA_TYPE_UNICODE = (int) 2;
+    public const int BARCODE_DATA_TYPE_UNICODE = 2;
 
     /// <summary>
     /// The decoded barcode data was sent from the scanner in the form of a Double byte character array.
     /// The array consists of both ASCII and DBCS data. 
     /// </summary>
-    public const int BARCODE_DATA_TYPE_DOUBLE_BYTE = (int) 3;
+    public const int BARCODE_DATA_TYPE_DOUBLE_BYTE = 3;
 
     /// <summary>
     /// Notification Received for Device (Scanner) Added.
@@ -912,7 +912,7 @@ namespace Intermec.DataCollection
 
         if (!NETFF_DESIGNTIME) {
 
-          if (_comHandle != (int) 0 ) 
+          if (_comHandle != 0 ) 
           {  //Check if valid comm handle is there or not.
 
             // Frees this name's static slot so a new reader can open the same scanner name.
@@ -963,14 +963,14 @@ namespace Intermec.DataCollection
                  }
              }
                      
-             hr.hResult = (int) ITCScanWrapper.ITCSCAN_Close(_comHandle);
+             hr.hResult = ITCScanWrapper.ITCSCAN_Close(_comHandle);
 
 
               
           }
 
           // Zeroing the handle also ends the CheckForData loop on its next check.
-          _comHandle = (int) 0;
+          _comHandle = 0;
         }
 
       }
@@ -1017,7 +1017,7 @@ namespace Intermec.DataCollection
                     }
                 }
                 else {
-                    hr.hResult = (int) ITCScanWrapper.ITCSCAN_SetTriggerScanner(_comHandle, value);
+                    hr.hResult = ITCScanWrapper.ITCSCAN_SetTriggerScanner(_comHandle, value);
                 }
                 _ScannerOn = value;
             }
@@ -1063,7 +1063,7 @@ namespace Intermec.DataCollection
         }
        
         if (!NETFF_DESIGNTIME) {
-          hr.hResult = (int) ITCScanWrapper.ITCSCAN_SetDataLED(_comHandle, value);
+          hr.hResult = ITCScanWrapper.ITCSCAN_SetDataLED(_comHandle, value);
         }
       }
     }
@@ -1080,7 +1080,7 @@ namespace Intermec.DataCollection
         }
 
         if (!NETFF_DESIGNTIME) {
-          hr.hResult = (int) ITCScanWrapper.ITCSCAN_SetReadLED(_comHandle, value);
+          hr.hResult = ITCScanWrapper.ITCSCAN_SetReadLED(_comHandle, value);
         }
       }
     }
@@ -1101,7 +1101,7 @@ namespace Intermec.DataCollection
         if (!NETFF_DESIGNTIME) {
 
           int Status = 0;
-          hr.hResult = (int) ITCScanWrapper.ITCSCAN_GetScannerEnable(_comHandle, ref Status);
+          hr.hResult = ITCScanWrapper.ITCSCAN_GetScannerEnable(_comHandle, ref Status);
 
           if (Status != 0) {
             _ScannerEnable = true;
@@ -1150,7 +1150,7 @@ namespace Intermec.DataCollection
                       {
                           Status = 1;
                       }
-                      hr.hResult = (int)ITCScanWrapper.ITCSCAN_SetScannerEnable(_comHandle, Status);
+                      hr.hResult = ITCScanWrapper.ITCSCAN_SetScannerEnable(_comHandle, Status);
                   }
               }
           }
@@ -1162,7 +1162,7 @@ namespace Intermec.DataCollection
               {
                   Status = 1;
               }
-              hr.hResult = (int)ITCScanWrapper.ITCSCAN_SetScannerEnable(_comHandle, Status);
+              hr.hResult = ITCScanWrapper.ITCSCAN_SetScannerEnable(_comHandle, Status);
           }
         }
       }
@@ -1252,7 +1252,7 @@ namespace Intermec.DataCollection
 
         if (!NETFF_DESIGNTIME) {
 
-          hr.hResult = (int) ITCScanWrapper.ITCSCAN_SetActionOnNextDevice(_comHandle,(int) value);
+          hr.hResult = ITCScanWrapper.ITCSCAN_SetActionOnNextDevice(_comHandle,(int) value);
         }
    
       }
@@ -1274,7 +1274,7 @@ namespace Intermec.DataCollection
 
         bDataArr[0] = Data;
       //Makes native call to dll.
-      hr.hResult = (int) ITCScanWrapper.ITCSCAN_SetAttribute(_comHandle,Attribute,bDataArr, 1); //size is 1 as data is byte
+      hr.hResult = ITCScanWrapper.ITCSCAN_SetAttribute(_comHandle,Attribute,bDataArr, 1); //size is 1 as data is byte
 
     }
 
@@ -1306,7 +1306,7 @@ namespace Intermec.DataCollection
             throw new BarcodeReaderException(-100, "FilterGrid does not support 'BTScanners'");
           }
 
-          hr.hResult = (int) ITCScanWrapper.ITCSCAN_GetScannerFilterGrid(_comHandle, filter,ref BufSize);
+          hr.hResult = ITCScanWrapper.ITCSCAN_GetScannerFilterGrid(_comHandle, filter,ref BufSize);
           temp = filter.ToString();
         } else {
           return FilterGridDesignTimeData;
@@ -1342,7 +1342,7 @@ namespace Intermec.DataCollection
             hr.hResult = -5;
           }
 
-          hr.hResult = (int) ITCScanWrapper.ITCSCAN_SetScannerFilterGrid(_comHandle, value); 
+          hr.hResult = ITCScanWrapper.ITCSCAN_SetScannerFilterGrid(_comHandle, value); 
 
         } else {
           FilterGridDesignTimeData = value;
@@ -1363,7 +1363,7 @@ namespace Intermec.DataCollection
 
       // Blocking read into BCDataBuffer. It fills BCBytesInBuffer, BCSymbology and BCDataType for
       // DataBufferToString and callers.
-      hr.hResult = (int)ITCScanWrapper.ITCSCAN_OldRead(_comHandle, BCDataBuffer, BCDataBufferSize, ref BCBytesInBuffer, BCTimeout, ref BCSymbology, ref BCDataType);
+      hr.hResult = ITCScanWrapper.ITCSCAN_OldRead(_comHandle, BCDataBuffer, BCDataBufferSize, ref BCBytesInBuffer, BCTimeout, ref BCSymbology, ref BCDataType);
     }
 
     /// <summary>
@@ -1377,7 +1377,7 @@ namespace Intermec.DataCollection
         hr.hResult = -1051852800;
       }
 
-      hr.hResult = (int)ITCScanWrapper.ITCSCAN_OldRead(_comHandle, BCDataBuffer, BCDataBufferSize, ref BCBytesInBuffer, Timeout, ref BCSymbology, ref BCDataType);
+      hr.hResult = ITCScanWrapper.ITCSCAN_OldRead(_comHandle, BCDataBuffer, BCDataBufferSize, ref BCBytesInBuffer, Timeout, ref BCSymbology, ref BCDataType);
     }
 
     /// <summary>
@@ -1392,16 +1392,16 @@ namespace Intermec.DataCollection
         hr.hResult = -1051852800;
       }
 
-      int Discarded1 = 0;
-      int Discarded2 = 0;
+      int DiscardedMessages = 0;
+      int DiscardedBytes = 0;
       // The discard counts are locals, so taking their addresses needs no fixed block.
       unsafe {
-      hr.hResult = (int)ITCScanWrapper.ITCSCAN_CancelRead(_comHandle, FlushBufferedData, &Discarded1, &Discarded2);
+      hr.hResult = ITCScanWrapper.ITCSCAN_CancelRead(_comHandle, FlushBufferedData, &DiscardedMessages, &DiscardedBytes);
 
       }
       if (FlushBufferedData) {
-        BCTotalDiscardedMessages = Discarded1;
-        BCTotalDiscardedBytes = Discarded2;
+        BCTotalDiscardedMessages = DiscardedMessages;
+        BCTotalDiscardedBytes = DiscardedBytes;
       } else {
         BCTotalDiscardedMessages = 0;
         BCTotalDiscardedBytes = 0;
@@ -1484,19 +1484,14 @@ namespace Intermec.DataCollection
             Device d = null;
 
       int Bytes = 0;
-      int Data = 0;
-      int DataSource = 0;
+      int Symbology = 0;
+      int DataType = 0;
 
-      int ScannerHandle = 0;
+      int SymbologyDetail = 0;
 
-      int DataLen = 0;
+      int DeviceHandle = 0;
 
       int DI = -1;
-
-      // The capacity is the CODE128 mask value, 64; the mask is used here only as a number.
-      StringBuilder cScanner = new StringBuilder(BARCODE_SYMBOLOGY_CODE128_MASK);
-      StringBuilder szScannerPort = new StringBuilder(BARCODE_SYMBOLOGY_CODE128_MASK);
-      StringBuilder szManufacture = new StringBuilder(BARCODE_SYMBOLOGY_CODE128_MASK);
 
       // Read once, so a Dispose on another thread that clears FormsCtrl can't null it between the
       // check and the Invoke.
@@ -1518,21 +1513,21 @@ namespace Intermec.DataCollection
               try {
 
                 unsafe {
-                  ITCScanWrapper.GetScannedDataValues3(ReadDataPtr, &Bytes, &Data, &DataSource, data, &DataLen, &ScannerHandle);
+                  ITCScanWrapper.GetScannedDataValues3(ReadDataPtr, &Bytes, &Symbology, &DataType, data, &DeviceHandle, &SymbologyDetail);
 
                 }
 
               } catch (System.MissingMethodException e) {
                 e.Message.ToString();
                 unsafe {
-                  ITCScanWrapper.GetScannedDataValues2(ReadDataPtr, &Bytes, &Data, &DataSource, data, &DataLen);
+                  ITCScanWrapper.GetScannedDataValues2(ReadDataPtr, &Bytes, &Symbology, &DataType, data, &DeviceHandle);
                 }
 
               }
-              // DataLen is used as a device handle to look up the sending device.
-              if (DataLen != 0) {
+              // A read from a known device carries its handle, which finds the sending device.
+              if (DeviceHandle != 0) {
                 
-                DI = GetDeviceIndex(DataLen);
+                DI = GetDeviceIndex(DeviceHandle);
                 if (DI >= 0) {
                   d = Devices[DI];
                   // The device's trigger flag is cleared after one read. If continuous scan is
@@ -1541,9 +1536,9 @@ namespace Intermec.DataCollection
                 }
                 if (Bytes > 0) {
                   if (d != null) {
-                    bcArgs = new BarcodeReadEventArgs(data, Bytes, Data, ScannerHandle, DataSource, d);
+                    bcArgs = new BarcodeReadEventArgs(data, Bytes, Symbology, SymbologyDetail, DataType, d);
                   } else {
-                    bcArgs = new BarcodeReadEventArgs(data, Bytes, Data, ScannerHandle, DataSource);
+                    bcArgs = new BarcodeReadEventArgs(data, Bytes, Symbology, SymbologyDetail, DataType);
                   }
                   if(ctrl == null)
                   {
@@ -1563,7 +1558,7 @@ namespace Intermec.DataCollection
 
               } else if (Bytes > 0) {
 
-                bcArgs = new BarcodeReadEventArgs(data, Bytes, Data, ScannerHandle, DataSource);
+                bcArgs = new BarcodeReadEventArgs(data, Bytes, Symbology, SymbologyDetail, DataType);
                 if(ctrl == null)
                 {
                   BarcodeReadEvent(this, bcArgs);
@@ -1591,9 +1586,9 @@ namespace Intermec.DataCollection
 
             //Getting read from buffer, depricated from smart device Framework 2.0
             unsafe {
-              ITCScanWrapper.GetScannedDataValues(_comHandle, &Bytes, &Data, &DataSource);
+              ITCScanWrapper.GetScannedDataValues(_comHandle, &Bytes, &Symbology, &DataType);
             }
-            bcArgs = new BarcodeReadEventArgs(data, Bytes, Data, ScannerHandle, DataSource);
+            bcArgs = new BarcodeReadEventArgs(data, Bytes, Symbology, SymbologyDetail, DataType);
             if (ctrl == null) {
               BarcodeReadEvent(this, bcArgs);
             } else {
@@ -1719,14 +1714,12 @@ namespace Intermec.DataCollection
         unsafe {
 
             int Bytes;
-            int Data;
-          // Bytes goes into the data-count position and Data into the byte-count position of the
-          // event args.
-          ITCScanWrapper.GetCanceledDataValues(_comHandle, &Bytes, &Data);//Getting read from buffer, depricated from smart device Framework 2.0
+            int Messages;
+          ITCScanWrapper.GetCanceledDataValues(_comHandle, &Bytes, &Messages);//Getting read from buffer, depricated from smart device Framework 2.0
 
             if(bcCanArgs == null)
             {
-                bcCanArgs = new BarcodeReadCancelEventArgs(Data,Bytes);
+                bcCanArgs = new BarcodeReadCancelEventArgs(Messages,Bytes);
             }
             // Read once, as in SendScanGetData.
             System.Windows.Forms.Control ctrl = FormsCtrl;
@@ -1753,17 +1746,17 @@ namespace Intermec.DataCollection
     /// </summary>
     private unsafe void SendScanNotificationData(System.IntPtr NotifyPtr)
     {
-      int EventType, State, DeviceHandle, MasterDevice;
+      int EventType, State, DeviceHandle, PortID;
       int tempDI = 0 ;
       Type tp = Type.GetType("Intermec.DataCollection.Device");
       Array  tempArray;Array tempArrayOwn;
         Device d = null;
 
-      System.Text.StringBuilder cScanner = new System.Text.StringBuilder(BARCODE_SYMBOLOGY_CODE128_MASK);
-      System.Text.StringBuilder szScannerPort = new System.Text.StringBuilder(BARCODE_SYMBOLOGY_CODE128_MASK);
-      System.Text.StringBuilder szManufacture = new System.Text.StringBuilder(BARCODE_SYMBOLOGY_CODE128_MASK);
+      System.Text.StringBuilder FriendlyName = new System.Text.StringBuilder(BARCODE_SYMBOLOGY_CODE128_MASK);
+      System.Text.StringBuilder DeviceType = new System.Text.StringBuilder(BARCODE_SYMBOLOGY_CODE128_MASK);
+      System.Text.StringBuilder PortName = new System.Text.StringBuilder(BARCODE_SYMBOLOGY_CODE128_MASK);
 
-      ITCScanWrapper.GetNotificationValues(NotifyPtr, &EventType, &State, &DeviceHandle, &MasterDevice, cScanner, szScannerPort, szManufacture);
+      ITCScanWrapper.GetNotificationValues(NotifyPtr, &EventType, &State, &DeviceHandle, &PortID, FriendlyName, DeviceType, PortName);
       tempDI = -1;
       switch (EventType)
       {
@@ -1784,7 +1777,7 @@ namespace Intermec.DataCollection
                       
                   }
                   Devices = (Device[])tempArray;
-                  Devices[DeviceCount] = new  Device(_comHandle,DeviceHandle,MasterDevice,cScanner.ToString(),szScannerPort.ToString(),szManufacture.ToString());
+                  Devices[DeviceCount] = new  Device(_comHandle,DeviceHandle,PortID,FriendlyName.ToString(),DeviceType.ToString(),PortName.ToString());
                     tempDI = DeviceCount;
                     DeviceCount++;
               }
@@ -1910,7 +1903,7 @@ namespace Intermec.DataCollection
       int error = 0;
 
       while (error == 0 && _comHandle != 0) {
-        error = (int)ITCScanWrapper.ITCSCAN_GetBarcodeMessage(_comHandle, ref MsgType, ref ReadDataPtr);
+        error = ITCScanWrapper.ITCSCAN_GetBarcodeMessage(_comHandle, ref MsgType, ref ReadDataPtr);
         if (error != 0) {
           return;
         }
@@ -2126,8 +2119,8 @@ namespace Intermec.DataCollection
       }
       else
       {
-        StringBuilder x = new StringBuilder(PortName);
-        RetVal = ITCScanWrapper.ITCSCAN_SetupComandReadWithPortName(_comHandle, x,rgbCommandBuff, CommandSize, retBuffer, ref retBufferSize);
+        StringBuilder PortNameBuilder = new StringBuilder(PortName);
+        RetVal = ITCScanWrapper.ITCSCAN_SetupComandReadWithPortName(_comHandle, PortNameBuilder,rgbCommandBuff, CommandSize, retBuffer, ref retBufferSize);
     
       }
       return RetVal;
@@ -2157,8 +2150,8 @@ namespace Intermec.DataCollection
           // A null name throws here instead of reaching the library.
           throw new Exception("Invalid BTScannerName");
         }
-        StringBuilder b = new StringBuilder(BTScannerName);
-        RetVal = ITCScanWrapper.ITCSCAN_SetupCommandReadWithBTScannerName(_comHandle, b ,rgbCommandBuff, CommandSize, retBuffer, ref retBufferSize);
+        StringBuilder BTScannerNameBuilder = new StringBuilder(BTScannerName);
+        RetVal = ITCScanWrapper.ITCSCAN_SetupCommandReadWithBTScannerName(_comHandle, BTScannerNameBuilder,rgbCommandBuff, CommandSize, retBuffer, ref retBufferSize);
       }
       return RetVal;
      
@@ -2277,8 +2270,8 @@ namespace Intermec.DataCollection
         {
           throw new Exception("Invalid BTScannerName");
         }
-        StringBuilder b = new StringBuilder(BTScannerName);
-        RetVal = ITCScanWrapper.ITCSCAN_StatusCommandWithBTScannerName(_comHandle, b  , rgbCommandBuff, CommandSize, retBuffer, ref retBufferSize);
+        StringBuilder BTScannerNameBuilder = new StringBuilder(BTScannerName);
+        RetVal = ITCScanWrapper.ITCSCAN_StatusCommandWithBTScannerName(_comHandle, BTScannerNameBuilder, rgbCommandBuff, CommandSize, retBuffer, ref retBufferSize);
       }
       return RetVal;
     }
@@ -2323,8 +2316,8 @@ namespace Intermec.DataCollection
       }
       else
       {
-        StringBuilder b = new StringBuilder(BTScannerName);
-        RetVal = ITCScanWrapper.ITCSCAN_ControlCommandSettingsWithBTScannerName(_comHandle, b , rgbCommandBuff, CommandSize);
+        StringBuilder BTScannerNameBuilder = new StringBuilder(BTScannerName);
+        RetVal = ITCScanWrapper.ITCSCAN_ControlCommandSettingsWithBTScannerName(_comHandle, BTScannerNameBuilder, rgbCommandBuff, CommandSize);
       }
       return RetVal;
     }
