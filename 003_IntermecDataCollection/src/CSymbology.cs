@@ -889,7 +889,7 @@ namespace Intermec.DataCollection
                     if (value > EFullAsciiConversion.Enable ||
                         value < EFullAsciiConversion.Disable)
                     {
-                        CheckSymbologySetOrGet(-20);
+                        CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
                         return;
                     }
                     int nValue = Convert.ToInt32(value);
@@ -940,7 +940,7 @@ namespace Intermec.DataCollection
                     if (value > EStartCharacter.DollarAndAsterick ||
                         value < EStartCharacter.DollarOnly)
                     {
-                        CheckSymbologySetOrGet(-20);
+                        CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
                         return;
                     }
                     int nValue = Convert.ToInt32(value);
@@ -969,7 +969,7 @@ namespace Intermec.DataCollection
                     if (value > EVerifyCheckDigit.ItalianCpi ||
                         value < EVerifyCheckDigit.Disable)
                     {
-                        CheckSymbologySetOrGet(-20);
+                        CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
                         return;
                     }
 
@@ -1018,7 +1018,7 @@ namespace Intermec.DataCollection
                     if (value > EReadingRange.Extended ||
                         value < EReadingRange.Normal)
                     {
-                        CheckSymbologySetOrGet(-20);
+                        CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
                         return;
                     }
                     int nValue = Convert.ToInt32(value);
@@ -1046,7 +1046,7 @@ namespace Intermec.DataCollection
                     if (value > EUnconventional.Enable ||
                         value < EUnconventional.Disable)
                     {
-                        CheckSymbologySetOrGet(-20);
+                        CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
                         return;
                     }
                     int nValue = Convert.ToInt32(value);

@@ -220,7 +220,7 @@ namespace Intermec.DataCollection
                     // The range is 0..2, matching the three EISBTConcatTrans members.
                     if (mode > 2 || mode < 0)
                     {
-                        CheckSymbologySetOrGet(-20);
+                        CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
                     }
                     int tmp = System.Convert.ToInt32(value);
                     CSymbology.SetConfigItem("Code128.IsbtConcat_Trans_=", tmp.ToString(), _scannerPort);
@@ -312,7 +312,7 @@ namespace Intermec.DataCollection
                     // The upper bound is 1 because ECheckDigitVerify has only two members.
                     if (mode > 1 || mode < 0)
                     {
-                        CheckSymbologySetOrGet(-20);
+                        CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
                     }
                     int tmp = System.Convert.ToInt32(value);
                     CSymbology.SetConfigItem("Code128.CheckDigitVerify=", tmp.ToString(), _scannerPort);
@@ -352,7 +352,7 @@ namespace Intermec.DataCollection
                     // The range is 0..2, matching EReaderTolerance.
                     if (mode > 2 || mode < 0)
                     {
-                        CheckSymbologySetOrGet(-20);
+                        CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
                     }
                     int tmp = System.Convert.ToInt32(value);
                     CSymbology.SetConfigItem("Code128.ReaderTolerance=", tmp.ToString(), _scannerPort);
@@ -443,7 +443,7 @@ namespace Intermec.DataCollection
                     // The range is 0..2, matching ELengthMode.
                     if (mode > 2 || mode < 0)
                     {
-                        CheckSymbologySetOrGet(-20);
+                        CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
                     }
                     int tmp = System.Convert.ToInt32(value);
                     CSymbology.SetConfigItem("Code128.LengthMode=", tmp.ToString(), _scannerPort);
@@ -472,7 +472,7 @@ namespace Intermec.DataCollection
                     // after reporting, so an out-of-range value is never written.
                     if (value > 255 || value < 0)
                     {
-                        CheckSymbologySetOrGet(-12);
+                        CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_LENGTH);
                         // This is reached only if CheckSymbologySetOrGet returns. It keeps the
                         // previous stored length.
                         return;
@@ -501,7 +501,7 @@ namespace Intermec.DataCollection
                     // The same 0..255 bound and early return apply as for length1.
                     if (value > 255 || value < 0)
                     {
-                        CheckSymbologySetOrGet(-12);
+                        CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_LENGTH);
                         return;
                     }
                     int tmp = System.Convert.ToInt32(value);
@@ -528,7 +528,7 @@ namespace Intermec.DataCollection
                     // The same 0..255 bound and early return apply as for length1.
                     if (value > 255 || value < 0)
                     {
-                        CheckSymbologySetOrGet(-12);
+                        CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_LENGTH);
                         return;
                     }
                     int tmp = System.Convert.ToInt32(value);
@@ -571,7 +571,7 @@ namespace Intermec.DataCollection
                     // whenever the check returns.
                     if (mode > 2 || mode < 0)
                     {
-                        CheckSymbologySetOrGet(-20);
+                        CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
                     }
                     int tmp = System.Convert.ToInt32(value);
                     CSymbology.SetConfigItem("Code128.SymbologyId=", tmp.ToString(), _scannerPort);

@@ -39,7 +39,7 @@ namespace Intermec.DataCollection
                     // normally.
                     if (value > 100 || value < 0)
                     {
-                        CheckSymbologySetOrGet(-20);
+                        CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
                     }
                     int tmp = System.Convert.ToInt32(value);
                     // The key ends in "=" and the value is appended as decimal text, e.g. 50 is
@@ -417,7 +417,7 @@ namespace Intermec.DataCollection
                     // range. The write below has no return after the check.
                     if (mode > 2 || mode < 0)
                     {
-                        CheckSymbologySetOrGet(-20);
+                        CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
                     }
                     // Convert.ToInt32 on the enum gives the same number as mode, e.g. UserDefined
                     // is written as "2".
@@ -527,7 +527,7 @@ namespace Intermec.DataCollection
                     // The allowed range is 0..2, matching EUPCESymbologyId.
                     if (mode > 2 || mode < 0)
                     {
-                        CheckSymbologySetOrGet(-20);
+                        CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
                     }
                     int tmp = System.Convert.ToInt32(value);
                     CSymbology.SetConfigItem("UPCEAN.UPCESymbologyId=", tmp.ToString(), _scannerPort);
@@ -626,7 +626,7 @@ namespace Intermec.DataCollection
                     // The range is 0..2, the number of members in EEan8SymbologyId.
                     if (mode > 2 || mode < 0)
                     {
-                        CheckSymbologySetOrGet(-20);
+                        CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
                     }
                     int tmp = System.Convert.ToInt32(value);
                     CSymbology.SetConfigItem("UPCEAN.Ean8SymbologyId=", tmp.ToString(), _scannerPort);
@@ -723,7 +723,7 @@ namespace Intermec.DataCollection
                     // The range is 0..2, matching EEan13SymbologyId.
                     if (mode > 2 || mode < 0)
                     {
-                        CheckSymbologySetOrGet(-20);
+                        CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
                     }
                     int tmp = System.Convert.ToInt32(value);
                     CSymbology.SetConfigItem("UPCEAN.Ean13SymbologyId=", tmp.ToString(), _scannerPort);

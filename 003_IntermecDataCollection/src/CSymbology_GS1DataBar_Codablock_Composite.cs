@@ -42,7 +42,7 @@ namespace Intermec.DataCollection
                     // A C# enum cast accepts any integer, so a value such as (ESymbologyId)5 can
                     // reach here. Only 0 through 2 pass; 3 or -1 is reported with code -20.
                     if (i > 2 || i < 0)
-                        CheckSymbologySetOrGet(-20);
+                        CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
 
                     Int32 itempValue = Convert.ToInt32(value);
                     // Keys for writing carry a trailing "=", while keys for reading have none.
@@ -175,7 +175,7 @@ namespace Intermec.DataCollection
                     // The enum cast does not limit the value, so this check keeps the stored value
                     // within 0..2. Code -20 is reported otherwise.
                     if (i > 2 || i < 0)
-                        CheckSymbologySetOrGet(-20);
+                        CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
 
                     Int32 itempValue = Convert.ToInt32(value);
                     CSymbology.SetConfigItem("Rss14.SymbologyId=", itempValue.ToString(), _scannerPort);
@@ -265,7 +265,7 @@ namespace Intermec.DataCollection
                     CheckSymbologyScannerName(_scannerPort);
                     Int32 i = (Int32)value;
                     if (i > 2 || i < 0)
-                        CheckSymbologySetOrGet(-20);
+                        CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
 
                     Int32 itempValue = Convert.ToInt32(value);
                     CSymbology.SetConfigItem("Rss14.SymbologyId=", itempValue.ToString(), _scannerPort);
@@ -373,7 +373,7 @@ namespace Intermec.DataCollection
                     CheckSymbologyScannerName(_scannerPort);
                     Int32 i = (Int32)value;
                     if (i > 2 || i < 0)
-                        CheckSymbologySetOrGet(-20);
+                        CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
 
                     Int32 itempValue = Convert.ToInt32(value);
                     CSymbology.SetConfigItem("RssLimited.SymbologyId=", itempValue.ToString(), _scannerPort);
@@ -461,7 +461,7 @@ namespace Intermec.DataCollection
                     CheckSymbologyScannerName(_scannerPort);
                     Int32 i = (Int32)value;
                     if (i > 2 || i < 0)
-                        CheckSymbologySetOrGet(-20);
+                        CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
 
                     Int32 itempValue = Convert.ToInt32(value);
                     CSymbology.SetConfigItem("RssLimited.SymbologyId=", itempValue.ToString(), _scannerPort);
@@ -572,7 +572,7 @@ namespace Intermec.DataCollection
                     // Only 0, 1 and 2 are accepted, so any other integer cast to the enum is
                     // reported with code -20.
                     if (i > 2 || i < 0)
-                        CheckSymbologySetOrGet(-20);
+                        CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
 
                     Int32 itempValue = Convert.ToInt32(value);
                     CSymbology.SetConfigItem("RssExpanded.SymbologyId=", itempValue.ToString(), _scannerPort);
@@ -660,7 +660,7 @@ namespace Intermec.DataCollection
                     CheckSymbologyScannerName(_scannerPort);
                     Int32 i = (Int32)value;
                     if (i > 2 || i < 0)
-                        CheckSymbologySetOrGet(-20);
+                        CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
 
                     Int32 itempValue = Convert.ToInt32(value);
                     CSymbology.SetConfigItem("RssExpanded.SymbologyId=", itempValue.ToString(), _scannerPort);
@@ -973,7 +973,7 @@ namespace Intermec.DataCollection
                     // The range is 0..2, matching the three enum members. For example, 3 is
                     // reported with code -20.
                     if (i > 2 || i < 0)
-                        CheckSymbologySetOrGet(-20);
+                        CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
 
                     Int32 itempValue = Convert.ToInt32(value);
                     CSymbology.SetConfigItem("UccComposite.UPC_EANCompMsgDecode=",
@@ -1134,7 +1134,7 @@ namespace Intermec.DataCollection
                     Int32 i = (Int32)value;
                     // Only 0..2 are accepted, and code -20 is reported otherwise.
                     if (i > 2 || i < 0)
-                        CheckSymbologySetOrGet(-20);
+                        CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
 
                     Int32 itempValue = Convert.ToInt32(value);
                     CSymbology.SetConfigItem("UccComposite.UPC_EANCompMsgDecode=",
@@ -1162,7 +1162,7 @@ namespace Intermec.DataCollection
                     // This enum has two members, so the range is 0..1 and 2 is reported with code
                     // -20.
                     if (i > 1 || i < 0)
-                        CheckSymbologySetOrGet(-20);
+                        CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
 
                     Int32 itempValue = Convert.ToInt32(value);
                     CSymbology.SetConfigItem("UccComposite.UnconventionalGS1Composite=",

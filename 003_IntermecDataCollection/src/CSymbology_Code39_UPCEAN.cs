@@ -81,22 +81,20 @@ namespace Intermec.DataCollection
 					// enum does not check range, so a stored 7 comes back as an undefined
 					// EReadingTolerance value.
 					temp = System.Convert.ToInt32(uReadingTolerance);
-					return (EReadingTolerance)temp;;
+					return (EReadingTolerance)temp;
 				}
 				set
 				{
                     CSymbology.CheckSymbologyScannerName(_scannerPort);
-					int TempValue = 0 ;
-					TempValue = (int)value;
 					// The accepted range 0 to 2 matches the values declared in EReadingTolerance.
 					// A value outside it reports -20 and returns without writing, so the stored
 					// item keeps its old value.
-					if (TempValue > 2 || TempValue < 0 )
+					if (value > EReadingTolerance.Low || value < EReadingTolerance.High)
                     {
-                        CheckSymbologySetOrGet(-20);
+                        CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
 						return;
 					} 
-					int temp =(int)Convert.ToInt32(value);
+					int temp = Convert.ToInt32(value);
 					// Setters pass the item name with a trailing "=" and send the value as a
 					// separate string. Getters pass the bare name. Keep both forms in step when
 					// adding or renaming an item.
@@ -111,21 +109,19 @@ namespace Intermec.DataCollection
 					int temp=0;
 					string uLengthMode = GetConfigItem("Code39.LengthMode", _scannerPort);
 					temp = System.Convert.ToInt32(uLengthMode);
-					return (ELengthMode)temp;;
+					return (ELengthMode)temp;
 				}
 				set
 				{
                     CSymbology.CheckSymbologyScannerName(_scannerPort);
-					int TempValue = 0 ;
-					TempValue = (int)value;
 					// The range 0 to 2 matches the three ELengthMode values. Anything else reports
 					// -20 and returns before SetConfigItem.
-					if (TempValue > 2 || TempValue < 0 )
+					if (value > ELengthMode.Length1_minimum_Length2_maximum || value < ELengthMode.Length1Minimum)
 					{
-                        CheckSymbologySetOrGet(-20);
+                        CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
 						return;
 					} 
-					int temp =(int)Convert.ToInt32(value);
+					int temp = Convert.ToInt32(value);
 					SetConfigItem("Code39.LengthMode=", temp.ToString(), _scannerPort);
 				}
 			}
@@ -149,7 +145,7 @@ namespace Intermec.DataCollection
 					// -12 and returns, leaving the stored item unchanged.
 					if (value > 255 || value < 0 )
 					{
-						CheckSymbologySetOrGet(-12);
+						CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_LENGTH);
 						return;
 					} 
 					int temp =System.Convert.ToInt32(value);
@@ -173,7 +169,7 @@ namespace Intermec.DataCollection
 					// written.
 					if (value > 255 || value < 0 )
 					{
-						CheckSymbologySetOrGet(-12);
+						CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_LENGTH);
 						return;
 					} 
 					int temp =System.Convert.ToInt32(value);
@@ -197,7 +193,7 @@ namespace Intermec.DataCollection
 					// written.
 					if (value > 255 || value < 0 )
 					{
-						CheckSymbologySetOrGet(-12);
+						CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_LENGTH);
 						return;
 					} 
 					int temp =System.Convert.ToInt32(value);
@@ -223,16 +219,14 @@ namespace Intermec.DataCollection
 				set
 				{
                     CSymbology.CheckSymbologyScannerName(_scannerPort);
-					int TempValue=0;
-					TempValue	 =(int)value ;
 					// The range 0 to 2 matches ESymbologyId. An out-of-range value reports -20 and
 					// returns, so nothing is written.
-					if (TempValue > 2 || TempValue < 0 )
+					if (value > ESymbologyId.UserDefined || value < ESymbologyId.Disable)
 					{
-						CheckSymbologySetOrGet(-20);
+						CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
 						return;
 					} 
-					int temp=(int)Convert.ToInt32(value);
+					int temp = Convert.ToInt32(value);
 					// ""+temp gives the same decimal text as temp.ToString(). For example,
 					// UserDefined is written as "2".
 					SetConfigItem("Code39.SymbologyId=", ""+temp, _scannerPort);
@@ -447,20 +441,18 @@ namespace Intermec.DataCollection
 					int temp=0;
 					string uAddOnDigits = GetConfigItem("UPCEAN.Add_onDigits", _scannerPort);
 					temp = System.Convert.ToInt32(uAddOnDigits);
-					return (EAddOnDigits)temp;;
+					return (EAddOnDigits)temp;
 				}
 				set
 				{
                     CSymbology.CheckSymbologyScannerName(_scannerPort);
-					int TempValue = 0 ;
-					TempValue = (int)value;
 					// The range 0 to 1 matches the two EAddOnDigits values. A value outside it
 					// reports -20.
-					if (TempValue > 1 || TempValue < 0 )
+					if (value > EAddOnDigits.ControlledByAddOnDigits || value < EAddOnDigits.TransmitIfFound)
 					{
-                        CheckSymbologySetOrGet(-20);
+                        CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
 					}; 
-					int temp =(int)Convert.ToInt32(value);
+					int temp = Convert.ToInt32(value);
                     SetConfigItem("UPCEAN.Add_onDigits=", temp.ToString(), _scannerPort);
 				}
 			}
@@ -513,7 +505,7 @@ namespace Intermec.DataCollection
                     CSymbology.CheckSymbologyScannerName(_scannerPort);
 					// Any int is written as its decimal text. For example, 3 becomes "3" and -3
 					// becomes "-3".
-					int temp =Convert.ToInt32(value);
+					int temp = Convert.ToInt32(value);
                     SetConfigItem("UPCEAN.Add_onSecurity=", temp.ToString(), _scannerPort);
 				}
 			}
@@ -787,15 +779,13 @@ namespace Intermec.DataCollection
 				set
 				{
                     CSymbology.CheckSymbologyScannerName(_scannerPort);
-					int TempValue=0;
-					TempValue	 =(int)value ;
 					// The range 0 to 2 matches the declared EUPCASymbologyId values. A value
 					// outside it reports -20.
-					if (TempValue > 2 || TempValue < 0 )
+					if (value > EUPCASymbologyId.UserDefined || value < EUPCASymbologyId.Disable)
 					{
-						CheckSymbologySetOrGet(-20);
+						CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
 					} 
-					int temp=(int)Convert.ToInt32(value);
+					int temp = Convert.ToInt32(value);
                     SetConfigItem("UPCEAN.UPCASymbologyId=", temp.ToString(), _scannerPort);
 				}
 			}
@@ -835,15 +825,13 @@ namespace Intermec.DataCollection
 				set
 				{
                     CSymbology.CheckSymbologyScannerName(_scannerPort);
-					int TempValue=0;
-					TempValue	 =(int)value ;
 					// The range 0 to 2 matches the declared EUPCESymbologyId values. A value
 					// outside it reports -20.
-					if (TempValue > 2 || TempValue < 0 )
+					if (value > EUPCESymbologyId.UserDefined || value < EUPCESymbologyId.Disable)
 					{
-						CheckSymbologySetOrGet(-20);
+						CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
 					} 
-					int temp=(int)Convert.ToInt32(value);
+					int temp = Convert.ToInt32(value);
                     SetConfigItem("UPCEAN.UPCESymbologyId=", temp.ToString(), _scannerPort);
 				}
 			}
@@ -881,15 +869,13 @@ namespace Intermec.DataCollection
 				set
 				{
                     CSymbology.CheckSymbologyScannerName(_scannerPort);
-					int TempValue=0;
-					TempValue	 =(int)value ;
 					// The range 0 to 2 matches the declared EEan8SymbologyId values. A value
 					// outside it reports -20.
-					if (TempValue > 2 || TempValue < 0 )
+					if (value > EEan8SymbologyId.UserDefined || value < EEan8SymbologyId.Disable)
 					{
-						CheckSymbologySetOrGet(-20);
+						CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
 					} 
-					int temp=(int)Convert.ToInt32(value);
+					int temp = Convert.ToInt32(value);
                     SetConfigItem("UPCEAN.Ean8SymbologyId=", temp.ToString(), _scannerPort);
 				}
 			}
@@ -925,15 +911,13 @@ namespace Intermec.DataCollection
 				set
 				{
                     CSymbology.CheckSymbologyScannerName(_scannerPort);
-					int TempValue=0;
-					TempValue	 =(int)value ;
 					// The range 0 to 2 matches the declared EEan13SymbologyId values. A value
 					// outside it reports -20.
-					if (TempValue > 2 || TempValue < 0 )
+					if (value > EEan13SymbologyId.UserDefined || value < EEan13SymbologyId.Disable)
 					{
-						CheckSymbologySetOrGet(-20);
+						CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
 					} 
-					int temp=(int)Convert.ToInt32(value);
+					int temp = Convert.ToInt32(value);
                     SetConfigItem("UPCEAN.Ean13SymbologyId=", temp.ToString(), _scannerPort);
 				}
 			}
@@ -1082,20 +1066,18 @@ namespace Intermec.DataCollection
 					int temp=0;
 					string uAddOnDigits = GetConfigItem("UPCEAN.Add_onDigits", _scannerPort);
 					temp = System.Convert.ToInt32(uAddOnDigits);
-					return (EAddOnDigits)temp;;
+					return (EAddOnDigits)temp;
 				}
 				set
 				{
                     CSymbology.CheckSymbologyScannerName(_scannerPort);
-					int TempValue = 0 ;
-					TempValue = (int)value;
 					// The range 0 to 1 matches the two EAddOnDigits values. A value outside it
 					// reports -20.
-					if (TempValue > 1 || TempValue < 0 )
+					if (value > EAddOnDigits.ControlledByAddOnDigits || value < EAddOnDigits.TransmitIfFound)
 					{
-                        CheckSymbologySetOrGet(-20);
+                        CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
 					}; 
-					int temp =(int)Convert.ToInt32(value);
+					int temp = Convert.ToInt32(value);
                     SetConfigItem("UPCEAN.Add_onDigits=", temp.ToString(), _scannerPort);
 				}
 			}

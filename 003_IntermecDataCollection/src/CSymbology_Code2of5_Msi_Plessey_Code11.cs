@@ -104,7 +104,7 @@ namespace Intermec.DataCollection
 					// -20, and the write below still follows in this method.
 					if ((format > 1) || (format < 0))
 					{
-						CSymbology.CheckSymbologySetOrGet(-20);
+						CSymbology.CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
 					}
 					int enumValue = System.Convert.ToInt32(value);
 					// The key passed to SetConfigItem ends with "=", while the matching
@@ -134,7 +134,7 @@ namespace Intermec.DataCollection
 					// Only Disable (0) and Modulo10 (1) are valid here.
 					if ((verifyCheckDigit > 1) || (verifyCheckDigit < 0))
 					{
-						CSymbology.CheckSymbologySetOrGet(-20);
+						CSymbology.CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
 					}
 					int enumValue = System.Convert.ToInt32(value);
 					CSymbology.SetConfigItem("Code2Of5.VerifyCheckDigit=", enumValue.ToString(), _scannerPort);
@@ -191,7 +191,7 @@ namespace Intermec.DataCollection
 					// ELengthMode has three members, so the valid range is 0 to 2.
 					if ((lengthMode > 2) || (lengthMode < 0))
 					{
-						CSymbology.CheckSymbologySetOrGet(-20);
+						CSymbology.CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
 					}
 					int enumValue = System.Convert.ToInt32(value);
 					CSymbology.SetConfigItem("Code2Of5.LengthMode=", enumValue.ToString(), _scannerPort);
@@ -223,7 +223,7 @@ namespace Intermec.DataCollection
 					// anything.
 					if ((value > 255) || (value < 0))
 					{
-						CSymbology.CheckSymbologySetOrGet(-12);
+						CSymbology.CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_LENGTH);
 						return;
 					}
 					int length1 = System.Convert.ToInt32(value);
@@ -253,7 +253,7 @@ namespace Intermec.DataCollection
 					CSymbology.CheckSymbologyScannerName(_scannerPort);
 					if ((value > 255) || (value < 0))
 					{
-						CSymbology.CheckSymbologySetOrGet(-12);
+						CSymbology.CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_LENGTH);
 						return;
 					}
 					int length2 = System.Convert.ToInt32(value);
@@ -283,7 +283,7 @@ namespace Intermec.DataCollection
 					CSymbology.CheckSymbologyScannerName(_scannerPort);
 					if ((value > 255) || (value < 0))
 					{
-						CSymbology.CheckSymbologySetOrGet(-12);
+						CSymbology.CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_LENGTH);
 						return;
 					}
 					int length3 = System.Convert.ToInt32(value);
@@ -316,7 +316,7 @@ namespace Intermec.DataCollection
 					int symbologyId = (int)value;
 					if ((symbologyId > 2) || (symbologyId < 0))
 					{
-						CSymbology.CheckSymbologySetOrGet(-20);
+						CSymbology.CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
 					}
 					int enumValue = System.Convert.ToInt32(value);
 					CSymbology.SetConfigItem("Code2Of5.SymbologyId=", enumValue.ToString(), _scannerPort);
@@ -515,7 +515,7 @@ namespace Intermec.DataCollection
 					// no disable value, which is why 0 is rejected here unlike in Code 2 of 5.
 					if ((verifyCheckDigit > 2) || (verifyCheckDigit < 1))
 					{
-						CSymbology.CheckSymbologySetOrGet(-20);
+						CSymbology.CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
 					}
 					int enumValue = System.Convert.ToInt32(value);
 					CSymbology.SetConfigItem("Msi.VerifyCheckDigit=", enumValue.ToString(), _scannerPort);
@@ -567,7 +567,7 @@ namespace Intermec.DataCollection
 					int lengthMode = (int)value;
 					if ((lengthMode > 2) || (lengthMode < 0))
 					{
-						CSymbology.CheckSymbologySetOrGet(-20);
+						CSymbology.CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
 					}
 					int enumValue = System.Convert.ToInt32(value);
 					CSymbology.SetConfigItem("Msi.LengthMode=", enumValue.ToString(), _scannerPort);
@@ -597,7 +597,7 @@ namespace Intermec.DataCollection
 					// An out-of-range value returns before writing, so no read-back happens.
 					if ((value > 255) || (value < 0))
 					{
-						CSymbology.CheckSymbologySetOrGet(-12);
+						CSymbology.CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_LENGTH);
 						return;
 					}
 					int length1 = System.Convert.ToInt32(value);
@@ -636,7 +636,7 @@ namespace Intermec.DataCollection
 					CSymbology.CheckSymbologyScannerName(_scannerPort);
 					if ((value > 255) || (value < 0))
 					{
-						CSymbology.CheckSymbologySetOrGet(-12);
+						CSymbology.CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_LENGTH);
 						return;
 					}
 					int length2 = System.Convert.ToInt32(value);
@@ -677,7 +677,7 @@ namespace Intermec.DataCollection
 					CSymbology.CheckSymbologyScannerName(_scannerPort);
 					if ((value > 255) || (value < 0))
 					{
-						CSymbology.CheckSymbologySetOrGet(-12);
+						CSymbology.CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_LENGTH);
 						return;
 					}
 					int length3 = System.Convert.ToInt32(value);
@@ -716,7 +716,7 @@ namespace Intermec.DataCollection
 					int symbologyId = (int)value;
 					if ((symbologyId > 2) || (symbologyId < 0))
 					{
-						CSymbology.CheckSymbologySetOrGet(-20);
+						CSymbology.CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
 					}
 					int enumValue = System.Convert.ToInt32(value);
 					CSymbology.SetConfigItem("Msi.SymbologyId=", enumValue.ToString(), _scannerPort);
@@ -901,7 +901,7 @@ namespace Intermec.DataCollection
 					// format but holds the stop value.
 					if ((format > 1) || (format < 0))
 					{
-						CSymbology.CheckSymbologySetOrGet(-20);
+						CSymbology.CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
 					}
 					int enumValue = System.Convert.ToInt32(value);
 					CSymbology.SetConfigItem("Plessey.UnconventionalStop=", enumValue.ToString(), _scannerPort);
@@ -953,7 +953,7 @@ namespace Intermec.DataCollection
 					int lengthMode = (int)value;
 					if ((lengthMode > 2) || (lengthMode < 0))
 					{
-						CSymbology.CheckSymbologySetOrGet(-20);
+						CSymbology.CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
 					}
 					int enumValue = System.Convert.ToInt32(value);
 					CSymbology.SetConfigItem("Plessey.LengthMode=", enumValue.ToString(), _scannerPort);
@@ -984,7 +984,7 @@ namespace Intermec.DataCollection
 					// stored.
 					if ((value > 255) || (value < 0))
 					{
-						CSymbology.CheckSymbologySetOrGet(-12);
+						CSymbology.CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_LENGTH);
 						return;
 					}
 					int length1 = System.Convert.ToInt32(value);
@@ -1014,7 +1014,7 @@ namespace Intermec.DataCollection
 					CSymbology.CheckSymbologyScannerName(_scannerPort);
 					if ((value > 255) || (value < 0))
 					{
-						CSymbology.CheckSymbologySetOrGet(-12);
+						CSymbology.CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_LENGTH);
 						return;
 					}
 					int length2 = System.Convert.ToInt32(value);
@@ -1044,7 +1044,7 @@ namespace Intermec.DataCollection
 					CSymbology.CheckSymbologyScannerName(_scannerPort);
 					if ((value > 255) || (value < 0))
 					{
-						CSymbology.CheckSymbologySetOrGet(-12);
+						CSymbology.CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_LENGTH);
 						return;
 					}
 					int length3 = System.Convert.ToInt32(value);
@@ -1075,7 +1075,7 @@ namespace Intermec.DataCollection
 					int symbologyId = (int)value;
 					if ((symbologyId > 2) || (symbologyId < 0))
 					{
-						CSymbology.CheckSymbologySetOrGet(-20);
+						CSymbology.CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
 					}
 					int enumValue = System.Convert.ToInt32(value);
 					// The range 0 to 2 matches the three ESymbologyId members. UserDefined (2)
@@ -1271,7 +1271,7 @@ namespace Intermec.DataCollection
 					// 2.
 					if ((verifyCheckDigit > 2) || (verifyCheckDigit < 1))
 					{
-						CSymbology.CheckSymbologySetOrGet(-20);
+						CSymbology.CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
 					}
 					int enumValue = System.Convert.ToInt32(value);
 					CSymbology.SetConfigItem("Code11.VerifyCheckDigit=", enumValue.ToString(), _scannerPort);
@@ -1323,7 +1323,7 @@ namespace Intermec.DataCollection
 					int lengthMode = (int)value;
 					if ((lengthMode > 2) || (lengthMode < 0))
 					{
-						CSymbology.CheckSymbologySetOrGet(-20);
+						CSymbology.CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
 					}
 					int enumValue = System.Convert.ToInt32(value);
 					CSymbology.SetConfigItem("Code11.LengthMode=", enumValue.ToString(), _scannerPort);
@@ -1352,7 +1352,7 @@ namespace Intermec.DataCollection
 					CSymbology.CheckSymbologyScannerName(_scannerPort);
 					if ((value > 255) || (value < 0))
 					{
-						CSymbology.CheckSymbologySetOrGet(-12);
+						CSymbology.CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_LENGTH);
 						return;
 					}
 					int length1 = System.Convert.ToInt32(value);
@@ -1382,7 +1382,7 @@ namespace Intermec.DataCollection
 					CSymbology.CheckSymbologyScannerName(_scannerPort);
 					if ((value > 255) || (value < 0))
 					{
-						CSymbology.CheckSymbologySetOrGet(-12);
+						CSymbology.CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_LENGTH);
 						return;
 					}
 					int length2 = System.Convert.ToInt32(value);
@@ -1412,7 +1412,7 @@ namespace Intermec.DataCollection
 					CSymbology.CheckSymbologyScannerName(_scannerPort);
 					if ((value > 255) || (value < 0))
 					{
-						CSymbology.CheckSymbologySetOrGet(-12);
+						CSymbology.CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_LENGTH);
 						return;
 					}
 					int length3 = System.Convert.ToInt32(value);
@@ -1443,7 +1443,7 @@ namespace Intermec.DataCollection
 					int symbologyId = (int)value;
 					if ((symbologyId > 2) || (symbologyId < 0))
 					{
-						CSymbology.CheckSymbologySetOrGet(-20);
+						CSymbology.CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
 					}
 					int enumValue = System.Convert.ToInt32(value);
 					CSymbology.SetConfigItem("Code11.SymbologyId=", enumValue.ToString(), _scannerPort);
@@ -1580,7 +1580,7 @@ namespace Intermec.DataCollection
 					// Only the values 0 and 1 are accepted for StartStop.
 					if ((startStop > 1) || (startStop < 0))
 					{
-						CSymbology.CheckSymbologySetOrGet(-20);
+						CSymbology.CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
 					}
 					int enumValue = System.Convert.ToInt32(value);
 					CSymbology.SetConfigItem("Matrix2Of5.StartStop=", enumValue.ToString(), _scannerPort);

@@ -710,7 +710,7 @@ namespace Intermec.DataCollection
                     int num = (int) value;
                     if ((num > 1) || (num < 0))
                     {
-                        CSymbology.CheckSymbologySetOrGet(-20);
+                        CSymbology.CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
                     }
                     int num2 = Convert.ToInt32(value);
                     CSymbology.SetConfigItem("Aztec.StructuredAppendMode=", num2.ToString(), this._scannerPort);
@@ -733,7 +733,7 @@ namespace Intermec.DataCollection
                     int num = (int) value;
                     if ((num > 1) || (num < 0))
                     {
-                        CSymbology.CheckSymbologySetOrGet(-20);
+                        CSymbology.CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
                     }
                     int num2 = Convert.ToInt32(value);
                     CSymbology.SetConfigItem("Aztec.Runes=", num2.ToString(), this._scannerPort);
@@ -756,7 +756,7 @@ namespace Intermec.DataCollection
                     int num = (int) value;
                     if ((num > 1) || (num < 0))
                     {
-                        CSymbology.CheckSymbologySetOrGet(-20);
+                        CSymbology.CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
                     }
                     int num2 = Convert.ToInt32(value);
                     CSymbology.SetConfigItem("Aztec.EAN128Emulation=", num2.ToString(), this._scannerPort);
@@ -779,7 +779,7 @@ namespace Intermec.DataCollection
                     int num = (int) value;
                     if ((num > 1) || (num < 0))
                     {
-                        CSymbology.CheckSymbologySetOrGet(-20);
+                        CSymbology.CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
                     }
                     int num2 = Convert.ToInt32(value);
                     CSymbology.SetConfigItem("Aztec.EAN128Emulation=", num2.ToString(), this._scannerPort);

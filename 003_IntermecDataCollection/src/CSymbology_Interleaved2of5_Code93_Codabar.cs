@@ -149,7 +149,7 @@ namespace Intermec.DataCollection
                     // outside that is reported with code -20.
                     if (temp > 2 || temp < 0)
                     {
-                        CheckSymbologySetOrGet(-20);
+                        CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
                     }
                     // Convert.ToInt32 on an enum yields its underlying number, so the stored text
                     // is "0", "1" or "2" and matches what the getter parses.
@@ -188,7 +188,7 @@ namespace Intermec.DataCollection
                     int temp = (int)value;
                     if (temp > 2 || temp < 0)
                     {
-                        CheckSymbologySetOrGet(-20);
+                        CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
                     }
                     int valueInt = System.Convert.ToInt32(value);
                     CSymbology.SetConfigItem("Interleaved2Of5.VerifyCheckDigit=", valueInt.ToString(), _scannerPort);
@@ -251,7 +251,7 @@ namespace Intermec.DataCollection
                     int temp = (int)value;
                     if (temp > 2 || temp < 0)
                     {
-                        CheckSymbologySetOrGet(-20);
+                        CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
                     }
                     int valueInt = System.Convert.ToInt32(value);
                     CSymbology.SetConfigItem("Interleaved2Of5.ReadingTolerance=", valueInt.ToString(), _scannerPort);
@@ -292,7 +292,7 @@ namespace Intermec.DataCollection
                     int temp = (int)value;
                     if (temp > 2 || temp < 0)
                     {
-                        CheckSymbologySetOrGet(-20);
+                        CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
                     }
                     int valueInt = System.Convert.ToInt32(value);
                     CSymbology.SetConfigItem("Interleaved2Of5.LengthMode=", valueInt.ToString(), _scannerPort);
@@ -318,7 +318,7 @@ namespace Intermec.DataCollection
                     CheckSymbologyScannerName(_scannerPort);
                     if (value > 255 || value < 0)
                     {
-                        CheckSymbologySetOrGet(-12);
+                        CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_LENGTH);
                         // The return skips the write, so a length below 0 or above 255 never
                         // reaches the configuration. The range failure is reported with code -12
                         // first.
@@ -358,7 +358,7 @@ namespace Intermec.DataCollection
                     if (value > 255 || value < 0)
                     {
                         // Out-of-range lengths are reported with code -12 and are not written.
-                        CheckSymbologySetOrGet(-12);
+                        CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_LENGTH);
                         return;
                     }
                     int valueInt = System.Convert.ToInt32(value);
@@ -394,7 +394,7 @@ namespace Intermec.DataCollection
                     if (value > 255 || value < 0)
                     {
                         // Out-of-range lengths are reported with code -12 and are not written.
-                        CheckSymbologySetOrGet(-12);
+                        CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_LENGTH);
                         return;
                     }
                     int valueInt = System.Convert.ToInt32(value);
@@ -450,7 +450,7 @@ namespace Intermec.DataCollection
                     int temp = (int)value;
                     if (temp > 2 || temp < 0)
                     {
-                        CheckSymbologySetOrGet(-20);
+                        CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
                     }
                     int valueInt = System.Convert.ToInt32(value);
                     CSymbology.SetConfigItem("Interleaved2Of5.SymbologyId=", valueInt.ToString(), _scannerPort);
@@ -612,7 +612,7 @@ namespace Intermec.DataCollection
                     int temp = (int)value;
                     if (temp > 2 || temp < 0)
                     {
-                        CheckSymbologySetOrGet(-20);
+                        CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
                     }
                     int valueInt = System.Convert.ToInt32(value);
                     CSymbology.SetConfigItem("Code93.LengthMode=", valueInt.ToString(), _scannerPort);
@@ -640,7 +640,7 @@ namespace Intermec.DataCollection
                     {
                         // Only 0 to 255 is written. Anything else is reported with code -12 and
                         // the setter returns without storing.
-                        CheckSymbologySetOrGet(-12);
+                        CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_LENGTH);
                         return;
                     }
                     // Code93 lengths are written without being read back, so this setter never
@@ -671,7 +671,7 @@ namespace Intermec.DataCollection
                     {
                         // Only 0 to 255 is written. Anything else is reported with code -12 and
                         // the setter returns.
-                        CheckSymbologySetOrGet(-12);
+                        CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_LENGTH);
                         return;
                     }
                     int valueInt = System.Convert.ToInt32(value);
@@ -700,7 +700,7 @@ namespace Intermec.DataCollection
                     {
                         // Only 0 to 255 is written. Anything else is reported with code -12 and
                         // the setter returns.
-                        CheckSymbologySetOrGet(-12);
+                        CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_LENGTH);
                         return;
                     }
                     int valueInt = System.Convert.ToInt32(value);
@@ -746,7 +746,7 @@ namespace Intermec.DataCollection
                     int temp = (int)value;
                     if (temp > 2 || temp < 0)
                     {
-                        CheckSymbologySetOrGet(-20);
+                        CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
                     }
                     int valueInt = System.Convert.ToInt32(value);
                     CSymbology.SetConfigItem("Code93.SymbologyId=", valueInt.ToString(), _scannerPort);
@@ -905,7 +905,7 @@ namespace Intermec.DataCollection
                     // anything else is reported with code -20.
                     if (temp > 2 || temp < 0)
                     {
-                        CheckSymbologySetOrGet(-20);
+                        CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
                     }
                     int valueInt = System.Convert.ToInt32(value);
                     CSymbology.SetConfigItem("Codabar.CodabarType=", valueInt.ToString(), _scannerPort);
@@ -951,7 +951,7 @@ namespace Intermec.DataCollection
                     // numbered 0 through 4. Adding a member means raising this bound.
                     if (temp > 4 || temp < 0)
                     {
-                        CheckSymbologySetOrGet(-20);
+                        CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
                     }
                     int valueInt = System.Convert.ToInt32(value);
                     CSymbology.SetConfigItem("Codabar.StartStopTransmit=", valueInt.ToString(), _scannerPort);
@@ -1058,7 +1058,7 @@ namespace Intermec.DataCollection
                     int temp = (int)value;
                     if (temp > 2 || temp < 0)
                     {
-                        CheckSymbologySetOrGet(-20);
+                        CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
                     }
                     int valueInt = System.Convert.ToInt32(value);
                     CSymbology.SetConfigItem("Codabar.TransmitAbcStartStop=", valueInt.ToString(), _scannerPort);
@@ -1094,7 +1094,7 @@ namespace Intermec.DataCollection
                     int temp = (int)value;
                     if (temp > 2 || temp < 0)
                     {
-                        CheckSymbologySetOrGet(-20);
+                        CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
                     }
                     int valueInt = System.Convert.ToInt32(value);
                     CSymbology.SetConfigItem("Codabar.TransmitConcatStartStop=", valueInt.ToString(), _scannerPort);
@@ -1129,7 +1129,7 @@ namespace Intermec.DataCollection
                     int temp = (int)value;
                     if (temp > 2 || temp < 0)
                     {
-                        CheckSymbologySetOrGet(-20);
+                        CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
                     }
                     int valueInt = System.Convert.ToInt32(value);
                     CSymbology.SetConfigItem("Codabar.Concatenation=", valueInt.ToString(), _scannerPort);
@@ -1168,7 +1168,7 @@ namespace Intermec.DataCollection
                     int temp = (int)value;
                     if (temp > 2 || temp < 0)
                     {
-                        CheckSymbologySetOrGet(-20);
+                        CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
                     }
                     int valueInt = System.Convert.ToInt32(value);
                     CSymbology.SetConfigItem("Codabar.ConcatenationMode=", valueInt.ToString(), _scannerPort);
@@ -1206,7 +1206,7 @@ namespace Intermec.DataCollection
                     int temp = (int)value;
                     if (temp > 2 || temp < 0)
                     {
-                        CheckSymbologySetOrGet(-20);
+                        CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
                     }
                     int valueInt = System.Convert.ToInt32(value);
                     CSymbology.SetConfigItem("Codabar.LengthMode=", valueInt.ToString(), _scannerPort);
@@ -1234,7 +1234,7 @@ namespace Intermec.DataCollection
                     {
                         // Only 0 to 255 is written. Anything else is reported with code -12 and
                         // the setter returns.
-                        CheckSymbologySetOrGet(-12);
+                        CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_LENGTH);
                         return;
                     }
                     // Codabar lengths are written without being read back, so a number the device
@@ -1265,7 +1265,7 @@ namespace Intermec.DataCollection
                     {
                         // Only 0 to 255 is written. Anything else is reported with code -12 and
                         // the setter returns.
-                        CheckSymbologySetOrGet(-12);
+                        CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_LENGTH);
                         return;
                     }
                     int valueInt = System.Convert.ToInt32(value);
@@ -1294,7 +1294,7 @@ namespace Intermec.DataCollection
                     {
                         // Only 0 to 255 is written. Anything else is reported with code -12 and
                         // the setter returns.
-                        CheckSymbologySetOrGet(-12);
+                        CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_LENGTH);
                         return;
                     }
                     int valueInt = System.Convert.ToInt32(value);
@@ -1340,7 +1340,7 @@ namespace Intermec.DataCollection
                     int temp = (int)value;
                     if (temp > 2 || temp < 0)
                     {
-                        CheckSymbologySetOrGet(-20);
+                        CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
                     }
                     int valueInt = System.Convert.ToInt32(value);
                     CSymbology.SetConfigItem("Codabar.SymbologyId=", valueInt.ToString(), _scannerPort);
