@@ -81,7 +81,7 @@ namespace Intermec.Windows.Forms
 					sProperty = "ImageFile";
 					sError = "Exception";
 					string sMessage;
-					sMessage = sMessage = "[namespace:"+sNamespace+",class:"+sClass+",property:"+
+					sMessage = "[namespace:"+sNamespace+",class:"+sClass+",property:"+
 						sProperty+",error:"+sError+"]";
 					throw new PictureButtonException(sMessage, ex);
 				}
@@ -131,7 +131,7 @@ namespace Intermec.Windows.Forms
 					System.IO.FileShare.Read);
 
 				bmBitmap = new Bitmap ( fsFile );
-				imImage = (Image) bmBitmap;
+				imImage = bmBitmap;
 			}
 			else
 			{ 
@@ -193,7 +193,7 @@ namespace Intermec.Windows.Forms
 					sProperty = "TextLocation";
 					sError = "Exception";
 					string sMessage;
-					sMessage = sMessage = "[namespace:"+sNamespace+",class:"+sClass+",property:"+
+					sMessage = "[namespace:"+sNamespace+",class:"+sClass+",property:"+
 						sProperty+",error:"+sError+"]";
 					throw new PictureButtonException(sMessage, ex);
 				}
@@ -234,7 +234,7 @@ namespace Intermec.Windows.Forms
 					sProperty = "BorderType";
 					sError = "Exception";
 					string sMessage;
-					sMessage = sMessage = "[namespace:"+sNamespace+",class:"+sClass+",property:"+
+					sMessage = "[namespace:"+sNamespace+",class:"+sClass+",property:"+
 						sProperty+",error:"+sError+"]";
 					throw new PictureButtonException(sMessage, ex);
 				}
@@ -272,7 +272,7 @@ namespace Intermec.Windows.Forms
 					sProperty = "BackColor";
 					sError = "Exception";
 					string sMessage;
-					sMessage = sMessage = "[namespace:"+sNamespace+",class:"+sClass+",property:"+
+					sMessage = "[namespace:"+sNamespace+",class:"+sClass+",property:"+
 						sProperty+",error:"+sError+"]";
 					throw new PictureButtonException(sMessage, ex);
 				}
@@ -308,7 +308,7 @@ namespace Intermec.Windows.Forms
 					sProperty = "ForeColor";
 					sError = "Exception";
 					string sMessage;
-					sMessage = sMessage = "[namespace:"+sNamespace+",class:"+sClass+",property:"+
+					sMessage = "[namespace:"+sNamespace+",class:"+sClass+",property:"+
 						sProperty+",error:"+sError+"]";
 					throw new PictureButtonException(sMessage, ex);
 				}
@@ -348,7 +348,7 @@ namespace Intermec.Windows.Forms
 					sProperty = "DisabledBackColor";
 					sError = "Exception";
 					string sMessage;
-					sMessage = sMessage = "[namespace:"+sNamespace+",class:"+sClass+",property:"+
+					sMessage = "[namespace:"+sNamespace+",class:"+sClass+",property:"+
 						sProperty+",error:"+sError+"]";
 					throw new PictureButtonException(sMessage, ex);
 				}
@@ -388,7 +388,7 @@ namespace Intermec.Windows.Forms
 					sProperty = "DisabledForeColor";
 					sError = "Exception";
 					string sMessage;
-					sMessage = sMessage = "[namespace:"+sNamespace+",class:"+sClass+",property:"+
+					sMessage = "[namespace:"+sNamespace+",class:"+sClass+",property:"+
 						sProperty+",error:"+sError+"]";
 					throw new PictureButtonException(sMessage, ex);
 				}
@@ -462,7 +462,7 @@ namespace Intermec.Windows.Forms
 					sProperty = "ImageFile";
 					sError = "Exception";
 					string sMessage;
-					sMessage = sMessage = "[namespace:"+sNamespace+",class:"+sClass+",property:"+sProperty+",error:"+
+					sMessage = "[namespace:"+sNamespace+",class:"+sClass+",property:"+sProperty+",error:"+
 						sError+"]";
 					throw new PictureButtonException(sMessage, ex);
 				}
@@ -489,7 +489,7 @@ namespace Intermec.Windows.Forms
 						sProperty = "ImageFile";
 						sError = "Exception";
 						string sMessage;
-						sMessage = sMessage = "[namespace:"+sNamespace+",class:"+sClass+",property:"+sProperty+
+						sMessage = "[namespace:"+sNamespace+",class:"+sClass+",property:"+sProperty+
 							",error:"+sError+"]";
 						throw new PictureButtonException(sMessage, ex);
 					}
@@ -639,7 +639,7 @@ namespace Intermec.Windows.Forms
 			// 40.5 = 57.5. If the text is wider than the control, x is clamped to 3.
 			if ( Text.Length > 0 )
 			{
-				SizeF sizetorh = e.Graphics.MeasureString ( Text, Font );
+				SizeF sSize = e.Graphics.MeasureString ( Text, Font );
 
 				switch ( TextLocation )
 				{
@@ -650,58 +650,58 @@ namespace Intermec.Windows.Forms
 					case PictureButtonTextLocationType.UpperCenter:
 						// Width/2 is integer division before the float subtraction. For example,
 						// 101/2 gives 50, not 50.5.
-						xVal = (float) (Width/2)-(sizetorh.Width/2);
+						xVal = (float) (Width/2)-(sSize.Width/2);
 						if ( xVal < 3 )
 							xVal = 3;
 						yVal = 3;
 						break;
 					case PictureButtonTextLocationType.UpperRight:
-						xVal = (float) Width-2-sizetorh.Width;
+						xVal = (float) Width-2-sSize.Width;
 						if ( xVal < 3 )
 							xVal = 3;
 						yVal = 3;
 						break;
 					case PictureButtonTextLocationType.Left:
 						xVal = 3;
-						yVal = (float) (Height/2)-(sizetorh.Height/2);
+						yVal = (float) (Height/2)-(sSize.Height/2);
 						if ( yVal < 3 )
 							yVal = 3;
 						break;
 					case PictureButtonTextLocationType.Center:
-						xVal = (float) (Width/2)-(sizetorh.Width/2);
+						xVal = (float) (Width/2)-(sSize.Width/2);
 						if ( xVal < 3 )
 							xVal = 3;
-						yVal = (float) (Height/2)-(sizetorh.Height/2);
+						yVal = (float) (Height/2)-(sSize.Height/2);
 						if ( yVal < 3 )
 							yVal = 3;
 						break;
 					case PictureButtonTextLocationType.Right:
-						xVal = (float) Width-2-sizetorh.Width;
+						xVal = (float) Width-2-sSize.Width;
 						if ( xVal < 3 )
 							xVal = 3;
-						yVal = (float) (Height/2)-(sizetorh.Height/2);
+						yVal = (float) (Height/2)-(sSize.Height/2);
 						if ( yVal < 3 )
 							yVal = 3;
 						break;
 					case PictureButtonTextLocationType.LowerLeft:
 						xVal = 3;
-						yVal = (float) Height-2-sizetorh.Height;
+						yVal = (float) Height-2-sSize.Height;
 						if ( yVal < 3 )
 							yVal = 3;
 						break;
 					case PictureButtonTextLocationType.LowerCenter:
-						xVal = (float) (Width/2)-(sizetorh.Width/2);
+						xVal = (float) (Width/2)-(sSize.Width/2);
 						if ( xVal < 3 )
 							xVal = 3;
-						yVal = (float) Height-2-sizetorh.Height;
+						yVal = (float) Height-2-sSize.Height;
 						if ( yVal < 3 )
 							yVal = 3;
 						break;
 					case PictureButtonTextLocationType.LowerRight:
-						xVal = (float) Width-2-sizetorh.Width;
+						xVal = (float) Width-2-sSize.Width;
 						if ( xVal < 3 )
 							xVal = 3;
-						yVal = (float) Height-2-sizetorh.Height;
+						yVal = (float) Height-2-sSize.Height;
 						if ( yVal < 3 )
 							yVal = 3;
 						break;
@@ -820,9 +820,7 @@ namespace Intermec.Windows.Forms
 		{
 			Pen penBlack = new Pen ( Color.Black );
 			Pen penWhite = new Pen ( Color.White );
-			Pen penDarkGray = null;
-
-			penDarkGray = new Pen ( Color.DarkGray );
+			Pen penDarkGray = new Pen ( Color.DarkGray );
 
 			//Draw top/left
 			e.Graphics.DrawLine ( penBlack, 0, 0, Width-1, 0 );
