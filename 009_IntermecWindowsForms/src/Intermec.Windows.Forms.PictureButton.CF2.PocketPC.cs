@@ -106,47 +106,47 @@ namespace Intermec.Windows.Forms
 
     #region -- Overrides --
 
-    protected override void OnClick(EventArgs a)
+    protected override void OnClick(EventArgs e)
     {
     }
 
-    protected override void OnGotFocus(EventArgs a)
+    protected override void OnGotFocus(EventArgs e)
     {
     }
 
-    protected override void OnLostFocus(EventArgs a)
+    protected override void OnLostFocus(EventArgs e)
     {
     }
 
-    protected override void OnTextChanged(EventArgs a)
+    protected override void OnTextChanged(EventArgs e)
     {
     }
 
-    protected override void OnResize(EventArgs a)
+    protected override void OnResize(EventArgs e)
     {
     }
 
-    protected override void OnEnabledChanged(EventArgs a)
+    protected override void OnEnabledChanged(EventArgs e)
     {
     }
 
-    protected override void Dispose(bool a)
+    protected override void Dispose(bool disposing)
     {
     }
 
-    protected override void OnPaint(PaintEventArgs a)
+    protected override void OnPaint(PaintEventArgs e)
     {
     }
 
-    protected override void OnMouseMove(MouseEventArgs a)
+    protected override void OnMouseMove(MouseEventArgs e)
     {
     }
 
-    protected override void OnMouseDown(MouseEventArgs a)
+    protected override void OnMouseDown(MouseEventArgs e)
     {
     }
 
-    protected override void OnMouseUp(MouseEventArgs a)
+    protected override void OnMouseUp(MouseEventArgs e)
     {
     }
 
