@@ -209,13 +209,9 @@ namespace Intermec.DeviceManagement.SmartSystem
         /// </summary>
         public uint Get(string pszGetData, StringBuilder pszReturnedData, ref int pReturnedDataSize, int iTimeOut)
         {
-            uint uiResult = 0;
-
             // A nonzero result is one of the ITCSSErrors codes, or another native error such as
             // the 0x0C007002 shown in the output file example.
-            uiResult = ITCSSGetW(pszGetData, pszReturnedData, ref pReturnedDataSize, iTimeOut);
-            return uiResult;
-
+            return ITCSSGetW(pszGetData, pszReturnedData, ref pReturnedDataSize, iTimeOut);
         }
 
         /// <summary>
@@ -224,10 +220,7 @@ namespace Intermec.DeviceManagement.SmartSystem
         /// </summary>
         public uint Set(string pszSetData, StringBuilder pszReturnedData, ref int pReturnedDataSize, int iTimeOut)
         {
-            uint uiResult = 0;
-
-            uiResult = ITCSSSetW(pszSetData, pszReturnedData, ref pReturnedDataSize, iTimeOut);
-            return uiResult;
+            return ITCSSSetW(pszSetData, pszReturnedData, ref pReturnedDataSize, iTimeOut);
         }
 
         /// <summary>
@@ -236,8 +229,6 @@ namespace Intermec.DeviceManagement.SmartSystem
         /// </summary>
         public uint ConfigFromFile(string pInCfgFileName, string pOutCfgFileName, StringBuilder pszReturnedData, ref int pReturnedDataSize, int iTimeOut)
         {
-            uint uiResult = 0;
-
             // The native function still needs a writable buffer and a matching size, so a private
             // 1024-character buffer is supplied. Its contents are thrown away.
             StringBuilder DummyData = new StringBuilder(1024);
@@ -246,9 +237,7 @@ namespace Intermec.DeviceManagement.SmartSystem
             // this value with it.
             int dummySize = 1024;
 
-            uiResult = ITCSSConfigFromFileW(pInCfgFileName, pOutCfgFileName, DummyData, ref dummySize, iTimeOut);
-
-            return uiResult;
+            return ITCSSConfigFromFileW(pInCfgFileName, pOutCfgFileName, DummyData, ref dummySize, iTimeOut);
         }
 
         /// <summary>
@@ -266,7 +255,7 @@ namespace Intermec.DeviceManagement.SmartSystem
             int returnedDataSize = 4096;
 
             uiResult = Get(getData, returnedData, ref returnedDataSize, 5000);
-            if (uiResult == 0)
+            if (uiResult == ITCSSErrors.E_SS_SUCCESS)
             {
                 System.Xml.XmlDocument reply = new System.Xml.XmlDocument();
                 reply.LoadXml(returnedData.ToString());
