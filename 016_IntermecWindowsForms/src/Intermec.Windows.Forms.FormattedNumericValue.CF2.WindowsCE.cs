@@ -316,43 +316,43 @@ namespace Intermec.Windows.Forms
         //--------------------
         // EVENT DEFINITIONS
         //--------------------
-        protected override void OnEnabledChanged(EventArgs a)
+        protected override void OnEnabledChanged(EventArgs e)
         {
             // Each event override calls its base handler, so subscribers to the matching public
             // events are still raised.
-            base.OnEnabledChanged(a);
+            base.OnEnabledChanged(e);
         }
 
-        protected override void OnKeyPress(KeyPressEventArgs a)
+        protected override void OnKeyPress(KeyPressEventArgs e)
         {
-            base.OnKeyPress(a);
+            base.OnKeyPress(e);
         }
 
-        protected override void OnMouseDown(MouseEventArgs a)
+        protected override void OnMouseDown(MouseEventArgs e)
         {
-            base.OnMouseDown(a);
+            base.OnMouseDown(e);
         }
 
-        protected override void OnGotFocus(EventArgs a)
+        protected override void OnGotFocus(EventArgs e)
         {
-            base.OnGotFocus(a);
+            base.OnGotFocus(e);
         }
 
-        protected override void OnLostFocus(EventArgs a)
+        protected override void OnLostFocus(EventArgs e)
         {
-            base.OnLostFocus(a);
+            base.OnLostFocus(e);
         }
 
-        protected override void OnResize(EventArgs a)
+        protected override void OnResize(EventArgs e)
         {
-            base.OnResize(a);
+            base.OnResize(e);
         }
 
-        protected override void OnPaint(PaintEventArgs a)
+        protected override void OnPaint(PaintEventArgs e)
         {
             // Calling base.OnPaint raises the Paint event for subscribers; no drawing of the
             // value, border or colours happens here.
-            base.OnPaint(a);
+            base.OnPaint(e);
         }
     }
 
