@@ -536,7 +536,7 @@ namespace Intermec.Windows.Forms
 
                 bmBitmap = new Bitmap( fsFile );
                 // imImage is the same object as bmBitmap. OnPaint draws through imImage.
-                imImage = (Image)bmBitmap;
+                imImage = bmBitmap;
 			}
 			else
 			{
@@ -639,9 +639,8 @@ namespace Intermec.Windows.Forms
 		/// <include file='PictureButton.cs.doc.xml' path='docs/doc[@for="PictureButton.OnPaint"]/Method/*' />
 		protected override void OnPaint( PaintEventArgs e ) 
 		{ 
-			// sb paints the text and sb2 fills the background. Both are always assigned below and
-			// disposed after the text is drawn.
-			SolidBrush sb = null, sb2 = null;
+			// Both brushes are always assigned below and disposed after the text is drawn.
+			SolidBrush bForeColorBrush = null, bBackColorBrush = null;
 			Graphics g = e.Graphics;
 			float fX=0.0f, fY=0.0f;
 
@@ -653,25 +652,25 @@ namespace Intermec.Windows.Forms
 				if ( InDesignMode )
 				{
 					// Design mode never draws the pressed state.
-					sb = new SolidBrush( ForeColor );
-					sb2 = new SolidBrush( BackColor );
-					g.FillRectangle( sb2, 0, 0, this.Width, this.Height );
+					bForeColorBrush = new SolidBrush( ForeColor );
+					bBackColorBrush = new SolidBrush( BackColor );
+					g.FillRectangle( bBackColorBrush, 0, 0, this.Width, this.Height );
 				}				
 				else
 				{
 					// if the mouse is not down or its not over this control....
 					if ( !bDrawInverted )
 					{
-						sb = new SolidBrush( ForeColor );
-						sb2 = new SolidBrush( BackColor );
-						g.FillRectangle( sb2, 0, 0, this.Width, this.Height );
+						bForeColorBrush = new SolidBrush( ForeColor );
+						bBackColorBrush = new SolidBrush( BackColor );
+						g.FillRectangle( bBackColorBrush, 0, 0, this.Width, this.Height );
 					}
 					else
 					{
 						// but... if the mouse is down and over top of this control, draw inverted...
-						sb = new SolidBrush( BackColor );
-						sb2 = new SolidBrush( ForeColor );
-						g.FillRectangle( sb2, 0, 0, this.Width, this.Height );
+						bForeColorBrush = new SolidBrush( BackColor );
+						bBackColorBrush = new SolidBrush( ForeColor );
+						g.FillRectangle( bBackColorBrush, 0, 0, this.Width, this.Height );
 					}//else(bDrawInverted)					
 				}//else(InDesignMode)
 				
@@ -679,9 +678,9 @@ namespace Intermec.Windows.Forms
 			else
 			{
 				// A disabled control ignores the pressed state and uses only the disabled colours.
-				sb = new SolidBrush( DisabledForeColor );
-				sb2 = new SolidBrush( DisabledBackColor );
-				g.FillRectangle( sb2, 0, 0, this.Width, this.Height );
+				bForeColorBrush = new SolidBrush( DisabledForeColor );
+				bBackColorBrush = new SolidBrush( DisabledBackColor );
+				g.FillRectangle( bBackColorBrush, 0, 0, this.Width, this.Height );
 			}//else
 			
 			// Draw the bitmap in the middle of our control.
@@ -775,15 +774,15 @@ namespace Intermec.Windows.Forms
 						break;
 				}//switch
 				
-				g.DrawString( Text, Font, sb, fX, fY );
+				g.DrawString( Text, Font, bForeColorBrush, fX, fY );
 			}//if(Text)
 
 			// The brushes are released before the borders are drawn, because the border methods
 			// create their own pens.
-			sb.Dispose();
-			sb = null;
-			sb2.Dispose();
-			sb2 = null;
+			bForeColorBrush.Dispose();
+			bForeColorBrush = null;
+			bBackColorBrush.Dispose();
+			bBackColorBrush = null;
 
 			// paint the borders
 			if ( ( border == PictureButtonBorderType.NOBORDER) )
@@ -895,44 +894,42 @@ namespace Intermec.Windows.Forms
 			// The top and left edges are two black lines. The right and bottom edges are white
 			// outermost with dark gray inside. With Width 50, the right edge lines fall at x 49
 			// and 48.
-			Pen p1 = new Pen( Color.Black );
-			Pen p2 = new Pen( Color.White );
-			Pen p3 = null;
-
-			p3 = new Pen( Color.DarkGray );
+			Pen pLinePen = new Pen( Color.Black );
+			Pen pHighLight = new Pen( Color.White );
+			Pen pShadow = new Pen( Color.DarkGray );
 
 			// left and top
-			e.Graphics.DrawLine( p1, 0, 0, Width-1, 0 );
-			e.Graphics.DrawLine( p1, 0, 1, Width-1, 1 );
+			e.Graphics.DrawLine( pLinePen, 0, 0, Width-1, 0 );
+			e.Graphics.DrawLine( pLinePen, 0, 1, Width-1, 1 );
 			
-			e.Graphics.DrawLine( p1, 0, 0, 0, Height-1 );
-			e.Graphics.DrawLine( p1, 1, 0, 1, Height-1 );
+			e.Graphics.DrawLine( pLinePen, 0, 0, 0, Height-1 );
+			e.Graphics.DrawLine( pLinePen, 1, 0, 1, Height-1 );
 
 			// right and bottom
-			e.Graphics.DrawLine( p3, Width-2, 0, Width-2, Height-1 );// thickness of 2
+			e.Graphics.DrawLine( pShadow, Width-2, 0, Width-2, Height-1 );// thickness of 2
 
-			e.Graphics.DrawLine( p2, Width-1, 0, Width-1, Height-1 );
+			e.Graphics.DrawLine( pHighLight, Width-1, 0, Width-1, Height-1 );
 
-			e.Graphics.DrawLine( p2, 0, Height-1, Width-1, Height-1 );
-			e.Graphics.DrawLine( p3, 0, Height-2, Width-1, Height-2 );// thickness of 2
+			e.Graphics.DrawLine( pHighLight, 0, Height-1, Width-1, Height-1 );
+			e.Graphics.DrawLine( pShadow, 0, Height-2, Width-1, Height-2 );// thickness of 2
 
-			p1.Dispose();
-			p2.Dispose();
-			p3.Dispose();
+			pLinePen.Dispose();
+			pHighLight.Dispose();
+			pShadow.Dispose();
 		}
 
 		private void DrawFlatBorder( PaintEventArgs e )
 		{
-			Pen p1 = new Pen( Color.Black );
-			Pen p2 = new Pen( Color.DarkGray );
+			Pen pLinePen = new Pen( Color.Black );
+			Pen pFlatPen = new Pen( Color.DarkGray );
 
 			// DrawRectangle covers its width plus one pixel. With Width 50, the outer frame spans
 			// 0 to 49 and the inner one spans 1 to 48, making a 2-pixel frame, black outside and dark gray inside.
-			e.Graphics.DrawRectangle( p1, 0, 0, Width-1, Height-1);
-			e.Graphics.DrawRectangle( p2, 1, 1, Width-3, Height-3);
+			e.Graphics.DrawRectangle( pLinePen, 0, 0, Width-1, Height-1);
+			e.Graphics.DrawRectangle( pFlatPen, 1, 1, Width-3, Height-3);
 
-			p1.Dispose();
-			p2.Dispose();
+			pLinePen.Dispose();
+			pFlatPen.Dispose();
 		}
 
 		private void DrawDefaultBorder( PaintEventArgs e )
@@ -948,37 +945,37 @@ namespace Intermec.Windows.Forms
 			// Returns the directory of the executing assembly's first module, with its trailing
 			// backslash. "\Apps\demo.exe" gives "\Apps\". A name with no backslash gives an empty
 			// string.
-			Assembly a; 
-			Module m;
-			string s;
-			StringBuilder sb;
+			Assembly asmExecutable; 
+			Module mdlExecutable;
+			string sFullyQualifiedName;
+			StringBuilder sbExecutablePath;
 			int i;
 			
-			a = System.Reflection.Assembly.GetExecutingAssembly();
+			asmExecutable = System.Reflection.Assembly.GetExecutingAssembly();
 
-			m = a.GetModules()[0];
+			mdlExecutable = asmExecutable.GetModules()[0];
 			
-			s = m.FullyQualifiedName;
+			sFullyQualifiedName = mdlExecutable.FullyQualifiedName;
 			
-			sb = new StringBuilder( s );
+			sbExecutablePath = new StringBuilder( sFullyQualifiedName );
 			
-			i = sb.Length - 1;
+			i = sbExecutablePath.Length - 1;
 			
 			if ( i >= 0 )
 			{
-				for ( i=sb.Length-1;i>=0;i-- )
+				for ( i=sbExecutablePath.Length-1;i>=0;i-- )
 				{
-					if ( sb[i] == @"\"[0] )
+					if ( sbExecutablePath[i] == '\\' )
 						break;
 					
 					// The character is dropped by the length decrement that follows, so only the
 					// trimming matters.
-					sb[i] = "\0"[0];
-					sb.Length--;
+					sbExecutablePath[i] = '\0';
+					sbExecutablePath.Length--;
 				}//for
 			}//if	
 			
-			return sb.ToString();
+			return sbExecutablePath.ToString();
 		}//GetExecutablePath
 
 		/// <include file='PictureButton.cs.doc.xml' path='docs/doc[@for="PictureButton.RemovePathInfo"]/Method/*' />
@@ -994,7 +991,7 @@ namespace Intermec.Windows.Forms
 			{
 				for ( i=sb.Length-1;i>=0;i-- )
 				{
-					if ( sb[i] == @"\"[0] )
+					if ( sb[i] == '\\' )
 					{
 						iSlashPosition = i;
 						break;
