@@ -1099,9 +1099,7 @@ namespace Intermec.Windows.Forms
 			//1 pixel widthe line
 			Pen pLinePen = new Pen(Color.Black);
 			Pen pHighLight = new Pen(Color.White);
-			Pen pShadow = null;
-
-			pShadow = new Pen(Color.DarkGray);
+			Pen pShadow = new Pen(Color.DarkGray);
 
 			// Two black lines along the top and left form a 2-pixel dark edge; the right and
 			// bottom get a dark grey inner line and a white outer line.
@@ -1165,13 +1163,13 @@ namespace Intermec.Windows.Forms
 		private string GetExecutablePath()
 		{
 			// Get the full path and file name of the executing assembly
-			Assembly c = System.Reflection.Assembly.GetExecutingAssembly();	
+			Assembly asmExecutable = System.Reflection.Assembly.GetExecutingAssembly();	
 			// The first module's full name is the assembly file path; trimming back to the last
 			// separator leaves the folder with its trailing separator.
-			Module m = c.GetModules()[0];
+			Module mdlExecutable = asmExecutable.GetModules()[0];
 			
 			//get the file name and path			
-			string oldPathAndFilename = m.FullyQualifiedName;
+			string oldPathAndFilename = mdlExecutable.FullyQualifiedName;
 			StringBuilder pathAndFilename = new StringBuilder(oldPathAndFilename);
 			int pathLength = pathAndFilename.Length - 1;
 	
