@@ -216,9 +216,8 @@ namespace Intermec.DataCollection
                 set
                 {
                     CheckSymbologyScannerName(_scannerPort);
-                    int mode = (int)value;
                     // The range is 0..2, matching the three EISBTConcatTrans members.
-                    if (mode > 2 || mode < 0)
+                    if (value > EISBTConcatTrans.TransmitShortFormat || value < EISBTConcatTrans.NoTransmit)
                     {
                         CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
                     }
@@ -308,9 +307,8 @@ namespace Intermec.DataCollection
                 set
                 {
                     CheckSymbologyScannerName(_scannerPort);
-                    int mode = (int)value;
                     // The upper bound is 1 because ECheckDigitVerify has only two members.
-                    if (mode > 1 || mode < 0)
+                    if (value > ECheckDigitVerify.Reader || value < ECheckDigitVerify.DoNotVerify)
                     {
                         CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
                     }
@@ -348,9 +346,8 @@ namespace Intermec.DataCollection
                 set
                 {
                     CheckSymbologyScannerName(_scannerPort);
-                    int mode = (int)value;
                     // The range is 0..2, matching EReaderTolerance.
-                    if (mode > 2 || mode < 0)
+                    if (value > EReaderTolerance.Aggressive || value < EReaderTolerance.ExtremelyTolerate)
                     {
                         CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
                     }
@@ -439,9 +436,8 @@ namespace Intermec.DataCollection
                 set
                 {
                     CheckSymbologyScannerName(_scannerPort);
-                    int mode = (int)value;
                     // The range is 0..2, matching ELengthMode.
-                    if (mode > 2 || mode < 0)
+                    if (value > ELengthMode.ThreeLength || value < ELengthMode.OneLength)
                     {
                         CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
                     }
@@ -566,10 +562,9 @@ namespace Intermec.DataCollection
                 set
                 {
                     CheckSymbologyScannerName(_scannerPort);
-                    int mode = (int)value;
                     // The range is 0..2. No return follows the check, so the write below runs
                     // whenever the check returns.
-                    if (mode > 2 || mode < 0)
+                    if (value > ESymbologyId.UserDefined || value < ESymbologyId.Disable)
                     {
                         CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
                     }

@@ -38,10 +38,9 @@ namespace Intermec.DataCollection
                 set
                 {
                     CheckSymbologyScannerName(_scannerPort);
-                    Int32 i = (Int32)value;
                     // A C# enum cast accepts any integer, so a value such as (ESymbologyId)5 can
                     // reach here. Only 0 through 2 pass; 3 or -1 is reported with code -20.
-                    if (i > 2 || i < 0)
+                    if (value > ESymbologyId.UserDefined || value < ESymbologyId.Disable)
                         CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
 
                     Int32 itempValue = Convert.ToInt32(value);
@@ -171,10 +170,9 @@ namespace Intermec.DataCollection
                 set
                 {
                     CheckSymbologyScannerName(_scannerPort);
-                    Int32 i = (Int32)value;
                     // The enum cast does not limit the value, so this check keeps the stored value
                     // within 0..2. Code -20 is reported otherwise.
-                    if (i > 2 || i < 0)
+                    if (value > ESymbologyId.UserDefined || value < ESymbologyId.Disable)
                         CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
 
                     Int32 itempValue = Convert.ToInt32(value);
@@ -263,8 +261,7 @@ namespace Intermec.DataCollection
                 set
                 {
                     CheckSymbologyScannerName(_scannerPort);
-                    Int32 i = (Int32)value;
-                    if (i > 2 || i < 0)
+                    if (value > ESymbologyId.UserDefined || value < ESymbologyId.Disable)
                         CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
 
                     Int32 itempValue = Convert.ToInt32(value);
@@ -371,8 +368,7 @@ namespace Intermec.DataCollection
                 set
                 {
                     CheckSymbologyScannerName(_scannerPort);
-                    Int32 i = (Int32)value;
-                    if (i > 2 || i < 0)
+                    if (value > ESymbologyId.UserDefined || value < ESymbologyId.Disable)
                         CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
 
                     Int32 itempValue = Convert.ToInt32(value);
@@ -459,8 +455,7 @@ namespace Intermec.DataCollection
                 set
                 {
                     CheckSymbologyScannerName(_scannerPort);
-                    Int32 i = (Int32)value;
-                    if (i > 2 || i < 0)
+                    if (value > ESymbologyId.UserDefined || value < ESymbologyId.Disable)
                         CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
 
                     Int32 itempValue = Convert.ToInt32(value);
@@ -568,10 +563,9 @@ namespace Intermec.DataCollection
                 set
                 {
                     CheckSymbologyScannerName(_scannerPort);
-                    Int32 i = (Int32)value;
                     // Only 0, 1 and 2 are accepted, so any other integer cast to the enum is
                     // reported with code -20.
-                    if (i > 2 || i < 0)
+                    if (value > ESymbologyId.UserDefined || value < ESymbologyId.Disable)
                         CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
 
                     Int32 itempValue = Convert.ToInt32(value);
@@ -658,8 +652,7 @@ namespace Intermec.DataCollection
                 set
                 {
                     CheckSymbologyScannerName(_scannerPort);
-                    Int32 i = (Int32)value;
-                    if (i > 2 || i < 0)
+                    if (value > ESymbologyId.UserDefined || value < ESymbologyId.Disable)
                         CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
 
                     Int32 itempValue = Convert.ToInt32(value);
@@ -969,10 +962,9 @@ namespace Intermec.DataCollection
                 set
                 {
                     CheckSymbologyScannerName(_scannerPort);
-                    Int32 i = (Int32)value;
                     // The range is 0..2, matching the three enum members. For example, 3 is
                     // reported with code -20.
-                    if (i > 2 || i < 0)
+                    if (value > EUPC_EANCompMsgDecode.Auto_discriminate || value < EUPC_EANCompMsgDecode.Never_linked)
                         CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
 
                     Int32 itempValue = Convert.ToInt32(value);
@@ -1131,9 +1123,8 @@ namespace Intermec.DataCollection
                 set
                 {
                     CheckSymbologyScannerName(_scannerPort);
-                    Int32 i = (Int32)value;
                     // Only 0..2 are accepted, and code -20 is reported otherwise.
-                    if (i > 2 || i < 0)
+                    if (value > EAN_UPCCompMsgDecodeType.Auto_discriminate || value < EAN_UPCCompMsgDecodeType.Never_linked)
                         CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
 
                     Int32 itempValue = Convert.ToInt32(value);
@@ -1158,10 +1149,9 @@ namespace Intermec.DataCollection
                 set
                 {
                     CheckSymbologyScannerName(_scannerPort);
-                    Int32 i = (Int32)value;
                     // This enum has two members, so the range is 0..1 and 2 is reported with code
                     // -20.
-                    if (i > 1 || i < 0)
+                    if (value > EUnconventionalGS1Composite.Enable || value < EUnconventionalGS1Composite.Disable)
                         CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
 
                     Int32 itempValue = Convert.ToInt32(value);

@@ -143,11 +143,10 @@ namespace Intermec.DataCollection
                 set
                 {
                     CheckSymbologyScannerName(_scannerPort);
-                    int temp = (int)value;
                     // A cast such as (ECaseCode)7 compiles, so an enum argument can still carry a
                     // number that names no member. ECaseCode names only 0 to 2, and anything
                     // outside that is reported with code -20.
-                    if (temp > 2 || temp < 0)
+                    if (value > ECaseCode.WithCheckDigit || value < ECaseCode.Disable)
                     {
                         CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
                     }
@@ -185,8 +184,7 @@ namespace Intermec.DataCollection
                 set
                 {
                     CheckSymbologyScannerName(_scannerPort);
-                    int temp = (int)value;
-                    if (temp > 2 || temp < 0)
+                    if (value > EVerifyCheckDigit.FrenchCip || value < EVerifyCheckDigit.Disable)
                     {
                         CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
                     }
@@ -248,8 +246,7 @@ namespace Intermec.DataCollection
                 set
                 {
                     CheckSymbologyScannerName(_scannerPort);
-                    int temp = (int)value;
-                    if (temp > 2 || temp < 0)
+                    if (value > EReadingTolerance.Low || value < EReadingTolerance.High)
                     {
                         CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
                     }
@@ -289,8 +286,7 @@ namespace Intermec.DataCollection
                 set
                 {
                     CheckSymbologyScannerName(_scannerPort);
-                    int temp = (int)value;
-                    if (temp > 2 || temp < 0)
+                    if (value > ELengthMode.Length1_minimum_Length2_maximum || value < ELengthMode.Length1Minimum)
                     {
                         CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
                     }
@@ -447,8 +443,7 @@ namespace Intermec.DataCollection
                 set
                 {
                     CheckSymbologyScannerName(_scannerPort);
-                    int temp = (int)value;
-                    if (temp > 2 || temp < 0)
+                    if (value > ESymbologyId.UserDefined || value < ESymbologyId.Disable)
                     {
                         CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
                     }
@@ -609,8 +604,7 @@ namespace Intermec.DataCollection
                 set
                 {
                     CheckSymbologyScannerName(_scannerPort);
-                    int temp = (int)value;
-                    if (temp > 2 || temp < 0)
+                    if (value > ELengthMode.Length1_minimum_Length2_maximum || value < ELengthMode.Length1Minimum)
                     {
                         CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
                     }
@@ -743,8 +737,7 @@ namespace Intermec.DataCollection
                 set
                 {
                     CheckSymbologyScannerName(_scannerPort);
-                    int temp = (int)value;
-                    if (temp > 2 || temp < 0)
+                    if (value > ESymbologyId.UserDefined || value < ESymbologyId.Disable)
                     {
                         CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
                     }
@@ -900,10 +893,9 @@ namespace Intermec.DataCollection
                 set
                 {
                     CheckSymbologyScannerName(_scannerPort);
-                    int temp = (int)value;
                     // ECodabarType has three members, so the accepted numbers are 0 to 2 and
                     // anything else is reported with code -20.
-                    if (temp > 2 || temp < 0)
+                    if (value > ECodabarType.Concatenated || value < ECodabarType.Standard)
                     {
                         CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
                     }
@@ -946,10 +938,9 @@ namespace Intermec.DataCollection
                 set
                 {
                     CheckSymbologyScannerName(_scannerPort);
-                    int temp = (int)value;
                     // The upper bound is 4, not 2, because EStartStopTransmit has five members,
                     // numbered 0 through 4. Adding a member means raising this bound.
-                    if (temp > 4 || temp < 0)
+                    if (value > EStartStopTransmit.DC1_DC2_DC3_DC4 || value < EStartStopTransmit.Disable)
                     {
                         CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
                     }
@@ -1055,8 +1046,7 @@ namespace Intermec.DataCollection
                 set
                 {
                     CheckSymbologyScannerName(_scannerPort);
-                    int temp = (int)value;
-                    if (temp > 2 || temp < 0)
+                    if (value > ETransmitAbcStartStop.DC1_DC2_DC3_DC4 || value < ETransmitAbcStartStop.Discard)
                     {
                         CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
                     }
@@ -1091,8 +1081,7 @@ namespace Intermec.DataCollection
                 set
                 {
                     CheckSymbologyScannerName(_scannerPort);
-                    int temp = (int)value;
-                    if (temp > 2 || temp < 0)
+                    if (value > ETransmitConcatStartStop.DC1_DC2_DC3_DC4 || value < ETransmitConcatStartStop.Discard)
                     {
                         CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
                     }
@@ -1126,8 +1115,7 @@ namespace Intermec.DataCollection
                 set
                 {
                     CheckSymbologyScannerName(_scannerPort);
-                    int temp = (int)value;
-                    if (temp > 2 || temp < 0)
+                    if (value > EConcatenation.TransmitConcatOrSingle || value < EConcatenation.Disable)
                     {
                         CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
                     }
@@ -1165,8 +1153,7 @@ namespace Intermec.DataCollection
                 set
                 {
                     CheckSymbologyScannerName(_scannerPort);
-                    int temp = (int)value;
-                    if (temp > 2 || temp < 0)
+                    if (value > EConcatenationMode.ABC || value < EConcatenationMode.NoRestriction)
                     {
                         CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
                     }
@@ -1203,8 +1190,7 @@ namespace Intermec.DataCollection
                 set
                 {
                     CheckSymbologyScannerName(_scannerPort);
-                    int temp = (int)value;
-                    if (temp > 2 || temp < 0)
+                    if (value > ELengthMode.Length1_minimum_Length2_maximum || value < ELengthMode.Length1Minimum)
                     {
                         CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
                     }
@@ -1337,8 +1323,7 @@ namespace Intermec.DataCollection
                 set
                 {
                     CheckSymbologyScannerName(_scannerPort);
-                    int temp = (int)value;
-                    if (temp > 2 || temp < 0)
+                    if (value > ESymbologyId.UserDefined || value < ESymbologyId.Disable)
                     {
                         CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
                     }

@@ -412,15 +412,14 @@ namespace Intermec.DataCollection
                 set
                 {
                     CheckSymbologyScannerName(_scannerPort);
-                    int mode = (int)value;
                     // Casting an int to an enum accepts any integer, so this guards the 0..2
                     // range. The write below has no return after the check.
-                    if (mode > 2 || mode < 0)
+                    if (value > EUPCASymbologyId.UserDefined || value < EUPCASymbologyId.Disable)
                     {
                         CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
                     }
-                    // Convert.ToInt32 on the enum gives the same number as mode, e.g. UserDefined
-                    // is written as "2".
+                    // Convert.ToInt32 on the enum gives its number, e.g. UserDefined is written
+                    // as "2".
                     int tmp = System.Convert.ToInt32(value);
                     CSymbology.SetConfigItem("UPCEAN.UPCASymbologyId=", tmp.ToString(), _scannerPort);
 
@@ -523,9 +522,8 @@ namespace Intermec.DataCollection
                 set
                 {
                     CheckSymbologyScannerName(_scannerPort);
-                    int mode = (int)value;
                     // The allowed range is 0..2, matching EUPCESymbologyId.
-                    if (mode > 2 || mode < 0)
+                    if (value > EUPCESymbologyId.UserDefined || value < EUPCESymbologyId.Disable)
                     {
                         CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
                     }
@@ -622,9 +620,8 @@ namespace Intermec.DataCollection
                 set
                 {
                     CheckSymbologyScannerName(_scannerPort);
-                    int mode = (int)value;
                     // The range is 0..2, the number of members in EEan8SymbologyId.
-                    if (mode > 2 || mode < 0)
+                    if (value > EEan8SymbologyId.UserDefined || value < EEan8SymbologyId.Disable)
                     {
                         CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
                     }
@@ -719,9 +716,8 @@ namespace Intermec.DataCollection
                 set
                 {
                     CheckSymbologyScannerName(_scannerPort);
-                    int mode = (int)value;
                     // The range is 0..2, matching EEan13SymbologyId.
-                    if (mode > 2 || mode < 0)
+                    if (value > EEan13SymbologyId.UserDefined || value < EEan13SymbologyId.Disable)
                     {
                         CheckSymbologySetOrGet((int)eSymbologyStatus.INVALID_VALUE);
                     }

@@ -199,7 +199,7 @@ namespace Intermec.DataCollection
 				// The range 0 to 3 matches the defined EGlobalSymbologyID values. A cast enum
 				// outside that range is rejected here and not written.
 				int intValue = Convert.ToInt32(value);
-				if (intValue > 3 || intValue < 0)
+				if (value > EGlobalSymbologyID.User_defined || value < EGlobalSymbologyID.Disable)
 				{
 					CheckSymbologyOptionsSetOrGet(-20);// Throw if needed
 				} 
@@ -225,7 +225,7 @@ namespace Intermec.DataCollection
 				CheckSymbologyOptionsScannerName(_scannerPort);
 				int intValue = Convert.ToInt32(value);
 				// The range 0 to 2 covers Disable, Enable and Exclusive.
-				if (intValue > 2 || intValue < 0)
+				if (value > EnableMulticodeType.Exclusive || value < EnableMulticodeType.Disable)
 				{
 					CheckSymbologyOptionsSetOrGet(-20);// Throw if needed
 				} 
@@ -351,7 +351,7 @@ namespace Intermec.DataCollection
 				CheckSymbologyOptionsScannerName(_scannerPort);
 				int intValue = Convert.ToInt32(value);
 				// Only 0 and 1 are accepted, matching IncompleteTransmissionType.
-				if (intValue > 1 || intValue < 0)
+				if (value > IncompleteTransmissionType.Enable || value < IncompleteTransmissionType.Disable)
 				{
 					CheckSymbologyOptionsSetOrGet(-20);// Throw if needed
 				} 
@@ -476,7 +476,7 @@ namespace Intermec.DataCollection
 					int intValue = Convert.ToInt32(value);
 					// 76 is the highest SymbologyType value (Infomail). Gaps in the enum such as
 					// 14 or 18 still pass this check and are sent to the device.
-					if (intValue > 76 || intValue < 0)
+					if (value > SymbologyType.Infomail || value < SymbologyType.All)
 					{
 						CheckSymbologyOptionsSetOrGet(-20);// Throw if needed
 					} 
@@ -582,7 +582,7 @@ namespace Intermec.DataCollection
 				{
 					CheckSymbologyOptionsScannerName(_scannerPort);
 					int intValue = Convert.ToInt32(value);
-					if (intValue > 76 || intValue < 0)
+					if (value > SymbologyType.Infomail || value < SymbologyType.All)
 					{
 						CheckSymbologyOptionsSetOrGet(-20);// Throw if needed
 					} 
@@ -685,7 +685,7 @@ namespace Intermec.DataCollection
 				{
 					CheckSymbologyOptionsScannerName(_scannerPort);
 					int intValue = Convert.ToInt32(value);
-					if (intValue > 76 || intValue < 0)
+					if (value > SymbologyType.Infomail || value < SymbologyType.All)
 					{
 						CheckSymbologyOptionsSetOrGet(-20);// Throw if needed
 					} 
@@ -788,7 +788,7 @@ namespace Intermec.DataCollection
 				{
 					CheckSymbologyOptionsScannerName(_scannerPort);
 					int intValue = Convert.ToInt32(value);
-					if (intValue > 76 || intValue < 0)
+					if (value > SymbologyType.Infomail || value < SymbologyType.All)
 					{
 						CheckSymbologyOptionsSetOrGet(-20);// Throw if needed
 					} 
@@ -891,7 +891,7 @@ namespace Intermec.DataCollection
 				{
 					CheckSymbologyOptionsScannerName(_scannerPort);
 					int intValue = Convert.ToInt32(value);
-					if (intValue > 76 || intValue < 0)
+					if (value > SymbologyType.Infomail || value < SymbologyType.All)
 					{
 						CheckSymbologyOptionsSetOrGet(-20);// Throw if needed
 					} 
@@ -994,7 +994,7 @@ namespace Intermec.DataCollection
 				{
 					CheckSymbologyOptionsScannerName(_scannerPort);
 					int intValue = Convert.ToInt32(value);
-					if (intValue > 76 || intValue < 0)
+					if (value > SymbologyType.Infomail || value < SymbologyType.All)
 					{
 						CheckSymbologyOptionsSetOrGet(-20);// Throw if needed
 					} 
@@ -1097,7 +1097,7 @@ namespace Intermec.DataCollection
 				{
 					CheckSymbologyOptionsScannerName(_scannerPort);
 					int intValue = Convert.ToInt32(value);
-					if (intValue > 76 || intValue < 0)
+					if (value > SymbologyType.Infomail || value < SymbologyType.All)
 					{
 						CheckSymbologyOptionsSetOrGet(-20);// Throw if needed
 					} 
@@ -1199,7 +1199,7 @@ namespace Intermec.DataCollection
 				{
 					CheckSymbologyOptionsScannerName(_scannerPort);
 					int intValue = Convert.ToInt32(value);
-					if (intValue > 76 || intValue < 0)
+					if (value > SymbologyType.Infomail || value < SymbologyType.All)
 					{
 						CheckSymbologyOptionsSetOrGet(-20);// Throw if needed
 					} 
